@@ -10,9 +10,6 @@ namespace Progtool
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
 
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
-	[global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-	[global::Microsoft.VisualBasic.ComClassAttribute()]
 	public partial class Form1
 		: global::System.Windows.Forms.Form, Form1._Form1
 	{
@@ -35,57 +32,100 @@ namespace Progtool
 		string[] fade = new string[7];
 		string[] flash = new string[4];
 
-		internal virtual global::System.Windows.Forms.Button Button2 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button2
+		{
+			get => _Button2;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button2_Click;
+				if (_Button2 != null) _Button2.Click -= handler;
+				_Button2 = value;
+				if (_Button2 != null) _Button2.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button3 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button3
+		{
+			get => _Button3;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button3_Click;
+				if (_Button3 != null) _Button3.Click -= handler;
+				_Button3 = value;
+				if (_Button3 != null) _Button3.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox1 { get; set; }
+		internal virtual global::System.Windows.Forms.GroupBox GroupBox1
+		{
+			get => _GroupBox1;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = GroupBox1_Enter;
+				if (_GroupBox1 != null) _GroupBox1.Enter -= handler;
+				_GroupBox1 = value;
+				if (_GroupBox1 != null) _GroupBox1.Enter += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox2 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox3 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox4 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox5 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox6 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox8 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox7 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox9 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox10 { get; set; }
-
-		internal virtual global::System.Windows.Forms.CheckBox CheckBox1 { get; set; }
-
-		internal virtual global::System.Windows.Forms.ToolStripMenuItem DataToolStripMenuItem { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button10 { get; set; }
-
-		internal virtual global::System.Windows.Forms.RadioButton RadioButton1 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox11 { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button12 { get; set; }
-
-		internal virtual global::System.Windows.Forms.Button Button13 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox14 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox13 { get; set; }
+		internal virtual global::System.Windows.Forms.GroupBox GroupBox2
+		{
+			get => _GroupBox2;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = GroupBox2_Enter;
+				if (_GroupBox2 != null) _GroupBox2.Enter -= handler;
+				_GroupBox2 = value;
+				if (_GroupBox2 != null) _GroupBox2.Enter += handler;
+			}
+		}
 
 		internal virtual global::System.Windows.Forms.GroupBox GroupBox15 { get; set; }
 
-		internal virtual global::System.Windows.Forms.Button Button14 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button14
+		{
+			get => _Button14;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button14_Click;
+				if (_Button14 != null) _Button14.Click -= handler;
+				_Button14 = value;
+				if (_Button14 != null) _Button14.Click += handler;
+			}
+		}
 
 		internal virtual global::System.Windows.Forms.GroupBox GroupBox16 { get; set; }
 
-		internal virtual global::System.Windows.Forms.Button Button15 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button15
+		{
+			get => _Button15;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button15_Click;
+				if (_Button15 != null) _Button15.Click -= handler;
+				_Button15 = value;
+				if (_Button15 != null) _Button15.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button16 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button16
+		{
+			get => _Button16;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button16_Click;
+				if (_Button16 != null) _Button16.Click -= handler;
+				_Button16 = value;
+				if (_Button16 != null) _Button16.Click += handler;
+			}
+		}
 
 		internal virtual global::System.Windows.Forms.GroupBox GroupBox17 { get; set; }
 
@@ -99,71 +139,245 @@ namespace Progtool
 
 		internal virtual global::System.Windows.Forms.GroupBox GroupBox21 { get; set; }
 
-		internal virtual global::System.Windows.Forms.Button Button17 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button17
+		{
+			get => _Button17;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button17_Click;
+				if (_Button17 != null) _Button17.Click -= handler;
+				_Button17 = value;
+				if (_Button17 != null) _Button17.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button18 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button18
+		{
+			get => _Button18;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button18_Click;
+				if (_Button18 != null) _Button18.Click -= handler;
+				_Button18 = value;
+				if (_Button18 != null) _Button18.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.ComboBox ComboBox139 { get; set; }
+		internal virtual global::System.Windows.Forms.ComboBox ComboBox139
+		{
+			get => _ComboBox139;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = ComboBox139_SelectedIndexChanged;
+				if (_ComboBox139 != null) _ComboBox139.SelectedIndexChanged -= handler;
+				_ComboBox139 = value;
+				if (_ComboBox139 != null) _ComboBox139.SelectedIndexChanged += handler;
+			}
+		}
 
 		internal virtual global::System.Windows.Forms.Label Label19 { get; set; }
 
-		internal virtual global::System.Windows.Forms.Button Button25 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button25
+		{
+			get => _Button25;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button25_Click;
+				if (_Button25 != null) _Button25.Click -= handler;
+				_Button25 = value;
+				if (_Button25 != null) _Button25.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button24 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button24
+		{
+			get => _Button24;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button24_Click;
+				if (_Button24 != null) _Button24.Click -= handler;
+				_Button24 = value;
+				if (_Button24 != null) _Button24.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button23 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button23
+		{
+			get => _Button23;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button23_Click;
+				if (_Button23 != null) _Button23.Click -= handler;
+				_Button23 = value;
+				if (_Button23 != null) _Button23.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button22 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button22
+		{
+			get => _Button22;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button22_Click;
+				if (_Button22 != null) _Button22.Click -= handler;
+				_Button22 = value;
+				if (_Button22 != null) _Button22.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button21 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button21
+		{
+			get => _Button21;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button21_Click;
+				if (_Button21 != null) _Button21.Click -= handler;
+				_Button21 = value;
+				if (_Button21 != null) _Button21.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button20 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button20
+		{
+			get => _Button20;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button20_Click;
+				if (_Button20 != null) _Button20.Click -= handler;
+				_Button20 = value;
+				if (_Button20 != null) _Button20.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button19 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button19
+		{
+			get => _Button19;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button19_Click;
+				if (_Button19 != null) _Button19.Click -= handler;
+				_Button19 = value;
+				if (_Button19 != null) _Button19.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button29 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button29
+		{
+			get => _Button29;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button29_Click;
+				if (_Button29 != null) _Button29.Click -= handler;
+				_Button29 = value;
+				if (_Button29 != null) _Button29.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button28 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button28
+		{
+			get => _Button28;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button28_Click;
+				if (_Button28 != null) _Button28.Click -= handler;
+				_Button28 = value;
+				if (_Button28 != null) _Button28.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button27 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button27
+		{
+			get => _Button27;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button27_Click;
+				if (_Button27 != null) _Button27.Click -= handler;
+				_Button27 = value;
+				if (_Button27 != null) _Button27.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button26 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button26
+		{
+			get => _Button26;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button26_Click;
+				if (_Button26 != null) _Button26.Click -= handler;
+				_Button26 = value;
+				if (_Button26 != null) _Button26.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button31 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button31
+		{
+			get => _Button31;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button31_Click;
+				if (_Button31 != null) _Button31.Click -= handler;
+				_Button31 = value;
+				if (_Button31 != null) _Button31.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button30 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button30
+		{
+			get => _Button30;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button30_Click;
+				if (_Button30 != null) _Button30.Click -= handler;
+				_Button30 = value;
+				if (_Button30 != null) _Button30.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button32 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button32
+		{
+			get => _Button32;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button32_Click;
+				if (_Button32 != null) _Button32.Click -= handler;
+				_Button32 = value;
+				if (_Button32 != null) _Button32.Click += handler;
+			}
+		}
 
-		internal virtual global::System.Windows.Forms.Button Button33 { get; set; }
+		internal virtual global::System.Windows.Forms.Button Button33
+		{
+			get => _Button33;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = Button33_Click;
+				if (_Button33 != null) _Button33.Click -= handler;
+				_Button33 = value;
+				if (_Button33 != null) _Button33.Click += handler;
+			}
+		}
 
 		internal virtual global::System.Windows.Forms.GroupBox GroupBox23 { get; set; }
 
 		internal virtual global::System.Windows.Forms.GroupBox GroupBox24 { get; set; }
-
-		internal virtual global::System.Windows.Forms.CheckBox CheckBox3 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox25 { get; set; }
-
-		internal virtual global::System.Windows.Forms.GroupBox GroupBox26 { get; set; }
-
-		internal virtual global::System.Windows.Forms.TextBox TextBox6 { get; set; }
-
-		internal virtual global::System.Windows.Forms.Label Label25 { get; set; }
-
-		internal virtual global::System.Windows.Forms.PictureBox PictureBox1 { get; set; }
-
-		internal virtual global::System.Windows.Forms.Label Label31 { get; set; }
-
-		internal virtual global::System.Windows.Forms.Label Label33 { get; set; }
-
-		internal virtual global::System.Windows.Forms.Label Label32 { get; set; }
-
-		internal virtual global::System.Windows.Forms.CheckBox CheckBox6 { get; set; }
-
-		internal virtual global::System.Windows.Forms.CheckBox CheckBox7 { get; set; }
-
-		internal virtual global::System.Windows.Forms.CheckBox CheckBox8 { get; set; }
 
 		private void loading()
 		{

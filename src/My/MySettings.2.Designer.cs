@@ -1,7 +1,7 @@
 namespace Progtool.My {
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
-    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+    internal sealed partial class MySettings : global::System.Configuration.ApplicationSettingsBase {
         
         private static bool addedHandler;
         

@@ -50,6 +50,66 @@ namespace Progtool.My.Resources {
                 resourceCulture = value;
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap help
+        {
+            get
+            {
+                var obj = ResourceManager.GetObject("help", resourceCulture);
+                return (System.Drawing.Bitmap)obj;
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap LCU_bild
+        {
+            get
+            {
+                var obj = ResourceManager.GetObject("LCU_bild", resourceCulture);
+                return (System.Drawing.Bitmap)obj;
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap LCU_bild1
+        {
+            get
+            {
+                var obj = ResourceManager.GetObject("LCU_bild1", resourceCulture);
+                return (System.Drawing.Bitmap)obj;
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap LCU_bild2
+        {
+            get
+            {
+                var obj = ResourceManager.GetObject("LCU_bild2", resourceCulture);
+                return (System.Drawing.Bitmap)obj;
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap s2dlogo
+        {
+            get
+            {
+                var obj = ResourceManager.GetObject("s2dlogo", resourceCulture);
+                return (System.Drawing.Bitmap)obj;
+            }
+        }
     }
 }
 #pragma warning restore 1591
