@@ -367,7 +367,7 @@ namespace Progtool
 			{
 				para_out[8, 10] = 0;
 			}
-			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox122.Text, "150%", false) == 0)
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox122.Text, "50%", false) == 0)
 			{
 				para_out[8, 10] = 1;
 			}
@@ -375,7 +375,7 @@ namespace Progtool
 			{
 				para_out[8, 10] = 2;
 			}
-			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox122.Text, "2%", false) == 0)
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox122.Text, "12%", false) == 0)
 			{
 				para_out[8, 10] = 3;
 			}
