@@ -124,6 +124,7 @@ namespace Progtool.Tests
             {
                 try { body(); }
                 catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                foreach (Form form in new ArrayList(Application.OpenForms)) form.Dispose();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
