@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -49,8 +50,15 @@ namespace Progtool.Tests
             return File.Exists(path) ? File.ReadAllLines(path) : new string[0];
         }
 
-        // The commands taken since the log held `from` lines
-        public string[] LogSince(int from) => Log().Skip(from).ToArray();
+        // The commands taken since the log held `from` lines, but the battery polls
+        public string[] LogSince(int from) => Log().Skip(from).Where(l => l != "=").ToArray();
+
+        // Waits until the unit has taken `count` commands since `from` and returns them
+        public string[] Took(int from, int count)
+        {
+            Ui.Until(() => LogSince(from).Length >= count, 5);
+            return LogSince(from);
+        }
 
         // The block of the last write (`Y`) the unit took
         public byte[] Written()
@@ -138,6 +146,13 @@ namespace Progtool.Tests
             form.Show();
             Pump(0.3);
             return form;
+        }
+
+        // Moves a track bar as the user does
+        public static void Scroll(TrackBar bar, int value)
+        {
+            bar.Value = value;
+            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { EventArgs.Empty });
         }
 
         public static void Pump(double seconds)
