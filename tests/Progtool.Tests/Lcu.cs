@@ -183,17 +183,16 @@ namespace Progtool.Tests
             {
                 foreach (Form form in new ArrayList(Application.OpenForms))
                 {
-                    if (form is Form1 || !form.Visible) continue;
                     var controls = form.Controls.Cast<Control>().ToList();
+                    var label = controls.FirstOrDefault(c => c is Label && c.Text == "File name:");
+                    var answer = controls.OfType<Button>().FirstOrDefault(b => b.Text == button);
+                    if (form is Form1 || !form.Visible || answer == null || (fileName != null) != (label != null)) continue;
                     if (fileName != null)
-                    {
-                        var label = controls.First(c => c is Label && c.Text == "File name:");
                         controls.Where(c => c.GetType() == typeof(ComboBox))
                             .OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = fileName;
-                    }
                     timer.Stop();
                     answered = true;
-                    ((Button)controls.First(c => c is Button && c.Text == button)).PerformClick();
+                    answer.PerformClick();
                     return;
                 }
             };
