@@ -28,7 +28,8 @@ namespace Progtool.Tests
                     Assert.Equal(("Blinking Light", "Glowlamp Light", "450ms"), (form.ComboBox1.Text, form.ComboBox2.Text, form.ComboBox102.Text));
                     Assert.Equal("Heli 1", form.TextBox6.Text.TrimEnd('\0'));
                     form.Button3.PerformClick();
-                    form.Close();
+                    form.ToolStripMenuItem3.PerformClick();
+                    Assert.True(form.IsDisposed);
                 });
                 var lines = File.ReadAllLines(file);
                 Assert.Equal(Lcu.Rows * Lcu.Outputs, lines.Length);

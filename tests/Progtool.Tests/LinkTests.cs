@@ -24,7 +24,7 @@ namespace Progtool.Tests
                         timer.Stop();
                         (type, version, output1, name, battery) = (form.Label32.Text, form.Label33.Text, form.ComboBox1.Text, form.TextBox6.Text, form.TextBox1.Text);
                         online = form.Button2.Enabled && form.GroupBox1.Enabled;
-                        form.Close();
+                        form.Button1.PerformClick();
                     };
                     timer.Start();
                     My.MyApplication.Main(new string[0]);
