@@ -77,7 +77,7 @@ namespace Progtool.Tests
                     Assert.False(form.Button2.Enabled || form.GroupBox1.Enabled || form.Button10.Visible);
                     stored[Lcu.At(0, 0)] = 3;
                     lcu.Store(stored);
-                    int from = lcu.Log().Length;
+                    int from = lcu.Quiet();
                     form.Button11.PerformClick();
                     Assert.Equal("8", lcu.Took(from, 1)[0]);
                     Assert.Equal("Flash Light", form.ComboBox1.Text);

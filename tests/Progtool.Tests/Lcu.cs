@@ -2,6 +2,7 @@
 // the window on its own UI thread, and answers to the modal dialogs the program opens.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
@@ -52,6 +53,18 @@ namespace Progtool.Tests
 
         // The commands taken since the log held `from` lines, but the battery polls
         public string[] LogSince(int from) => Log().Skip(from).Where(l => l != "=").ToArray();
+
+        // Waits until the unit takes no more commands and returns how many the log holds
+        public int Quiet()
+        {
+            int count = -1;
+            while (count != Log().Length)
+            {
+                count = Log().Length;
+                Ui.Pump(0.3);
+            }
+            return count;
+        }
 
         // Waits until the unit has taken `count` commands since `from` and returns them
         public string[] Took(int from, int count)
@@ -124,6 +137,8 @@ namespace Progtool.Tests
     {
         static Ui() => Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
 
+        static readonly List<System.Windows.Forms.Timer> answers = new List<System.Windows.Forms.Timer>();
+
         // Runs a test's body on a UI thread of its own, as the program's start does
         public static void Run(Action body)
         {
@@ -133,6 +148,8 @@ namespace Progtool.Tests
                 try { body(); }
                 catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
                 foreach (Form form in new ArrayList(Application.OpenForms)) form.Dispose();
+                answers.ForEach(timer => timer.Dispose());
+                answers.Clear();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
@@ -179,6 +196,7 @@ namespace Progtool.Tests
         {
             bool answered = false;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            answers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in new ArrayList(Application.OpenForms))

@@ -17,22 +17,22 @@ namespace Progtool.Tests
                 {
                     var form = Ui.Open();
                     form.TabControl1.SelectedTab = form.TabPage2;
-                    int from = lcu.Log().Length;
+                    int from = lcu.Quiet();
                     form.Button12.PerformClick();
                     Assert.Equal(new[] { "!", "2", "0" }, lcu.Took(from, 3).Take(3));
-                    from = lcu.Log().Length;
+                    from = lcu.Quiet();
                     form.RadioButton3.Checked = true;
-                    Assert.Equal(Times(4, "4"), lcu.Took(from, 8).Where(c => c != "2"));
-                    from = lcu.Log().Length;
+                    Assert.Equal(Times(4, "4"), lcu.Took(from, 8).Take(8).Where(c => c != "2"));
+                    from = lcu.Quiet();
                     Ui.Pump(1.2);
                     Assert.Equal(new[] { "0", "4" }, lcu.LogSince(from).Take(2));
                     form.Button13.PerformClick();
                     Assert.True(Ui.Until(() => lcu.LogSince(from).Last() == "1", 5));
-                    from = lcu.Log().Length;
+                    from = lcu.Quiet();
                     form.CheckBox6.Checked = true;
                     form.CheckBox6.Checked = false;
                     Assert.Equal(Times(5, "n").Concat(Times(5, "p")).Concat(Times(5, "q")).Concat(Times(5, "o")), lcu.Took(from, 20));
-                    from = lcu.Log().Length;
+                    from = lcu.Quiet();
                     foreach (var button in new[] { form.Button4, form.Button5, form.Button7, form.Button8, form.Button9, form.Button6 })
                         button.PerformClick();
                     Assert.Equal(new[] { "-", ",", "'", "(", ")", "2", "1", "^", "o", "q", "s", "u", "!" }, lcu.Took(from, 13));
@@ -55,15 +55,15 @@ namespace Progtool.Tests
                     var form = Ui.Open();
                     Assert.Equal("SP CH1", form.ComboBox138.Text);
                     form.TabControl1.SelectedTab = form.TabPage2;
-                    int from = lcu.Log().Length;
+                    int from = lcu.Quiet();
                     form.Button17.PerformClick();
                     Assert.Equal(new[] { "1", "^", "]", "_ 5 220", "`" }, lcu.Took(from, 5).Take(5));
-                    from = lcu.Log().Length;
+                    from = lcu.Quiet();
                     Ui.Scroll(form.TrackBar1, 75);
                     Assert.Equal(new[] { "]", "_ 6 214", "`" }, lcu.Took(from, 3));
                     Ui.Scroll(form.TrackBar3, 5);
                     form.CheckBox5.Checked = true;
-                    from = lcu.Log().Length;
+                    from = lcu.Quiet();
                     form.Button18.PerformClick();
                     Assert.Equal(new[] { "^" }, lcu.Took(from, 1));
                     form.Button3.PerformClick();
@@ -90,7 +90,7 @@ namespace Progtool.Tests
                     form.TabControl1.SelectedTab = form.TabPage2;
                     form.Button17.PerformClick();
                     form.RadioButton7.Checked = true;
-                    int from = lcu.Log().Length;
+                    int from = lcu.Quiet();
                     foreach (int value in new[] { 0, 50, 100 })
                         Ui.Scroll(form.TrackBar2, value);
                     Assert.Equal(new[] { "_ 3 232", "_ 5 220", "_ 7 208" }, lcu.Took(from, 9).Where(c => c.StartsWith("_")));
@@ -109,7 +109,7 @@ namespace Progtool.Tests
                 Ui.Run(() =>
                 {
                     var form = Ui.Open();
-                    int from = lcu.Log().Length;
+                    int from = lcu.Quiet();
                     var asked = Ui.Answer("OK");
                     form.Button33.PerformClick();
                     Assert.True(asked());
@@ -155,7 +155,7 @@ namespace Progtool.Tests
                 Ui.Run(() =>
                 {
                     var form = Ui.Open();
-                    int from = lcu.Log().Length;
+                    int from = lcu.Quiet();
                     var asked = Ui.Answer("Cancel");
                     form.Button33.PerformClick();
                     Assert.True(asked());

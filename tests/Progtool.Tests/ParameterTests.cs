@@ -90,7 +90,7 @@ namespace Progtool.Tests
                     Assert.True(form.Button16.Visible, "Button16");
                     form.Button16.PerformClick();
                     Assert.False(form.Button15.Visible);
-                    int before = lcu.Log().Length;
+                    int before = lcu.Quiet();
                     form.Button14.PerformClick();
                     form.Button15.PerformClick();
                     Assert.True(Ui.Until(() => lcu.LogSince(before).Contains("8"), 10), string.Join(",", lcu.LogSince(before)));
