@@ -156,16 +156,9 @@ namespace Progtool
 			{
 				return;
 			}
-			for (int o = 0; o <= checked(outputs - 1); o++)
-			{
-				para_out[5, o] = link2[o] == 1 ? byte5[o] : byte3[o];
-				para_out[6, o] = link2[o] == 1 ? byte4[o] : byte2[o];
-			}
+			timing_out();
 			str_arr();
-			para_out[16, 0] = HiByte1(pwm_soll1);
-			para_out[16, 1] = LoByte1(pwm_soll1);
-			para_out[16, 2] = HiByte2(pwm_soll2);
-			para_out[16, 3] = LoByte2(pwm_soll2);
+			servo_pos_out();
 			StreamWriter streamWriter = File.CreateText(SaveFileDialog1.FileName);
 			for (int p = 0; p <= checked(para_size - 1); p++)
 			{

@@ -775,20 +775,7 @@ namespace Progtool
                 SerialPort2.DiscardOutBuffer();
                 Timer1.Enabled = false;
                 Timer3.Enabled = false;
-                for (byte o = 0, loopTo = checked((byte)(outputs - 1)); o <= loopTo; o = checked((byte)(o + 1)))
-                {
-                    if (link2[o] == 0)
-                    {
-                        para_out[5, o] = byte3[o];
-                        para_out[6, o] = byte2[o];
-                    }
-
-                    if (link2[o] == 1)
-                    {
-                        para_out[5, o] = byte5[o];
-                        para_out[6, o] = byte4[o];
-                    }
-                }
+                timing_out();
 
                 str_arr();
 
@@ -827,10 +814,7 @@ namespace Progtool
                 }
 
 
-                para_out[16, 0] = HiByte1(pwm_soll1);
-                para_out[16, 1] = LoByte1(pwm_soll1);
-                para_out[16, 2] = HiByte2(pwm_soll2);
-                para_out[16, 3] = LoByte2(pwm_soll2);
+                servo_pos_out();
                 SerialPort2.Write("Y");
                 for (byte p = 0, loopTo1 = checked((byte)(para_size - 1)); p <= loopTo1; p = checked((byte)(p + 1)))
                 {
@@ -860,6 +844,34 @@ namespace Progtool
             Timer1.Enabled = true;
             Timer3.Enabled = true;
             Merk1 = 0;
+        }
+
+        // Rows 5 and 6: the timings of a blinking or a glowing output, as its type chooses
+        private void timing_out()
+        {
+            for (byte o = 0, loopTo = checked((byte)(outputs - 1)); o <= loopTo; o = checked((byte)(o + 1)))
+            {
+                if (link2[o] == 0)
+                {
+                    para_out[5, o] = byte3[o];
+                    para_out[6, o] = byte2[o];
+                }
+
+                if (link2[o] == 1)
+                {
+                    para_out[5, o] = byte5[o];
+                    para_out[6, o] = byte4[o];
+                }
+            }
+        }
+
+        // Row 16: the two servo positions
+        private void servo_pos_out()
+        {
+            para_out[16, 0] = HiByte1(pwm_soll1);
+            para_out[16, 1] = LoByte1(pwm_soll1);
+            para_out[16, 2] = HiByte2(pwm_soll2);
+            para_out[16, 3] = LoByte2(pwm_soll2);
         }
 
         private void Button4_Click(object sender, System.EventArgs e)
