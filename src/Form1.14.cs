@@ -76,7 +76,7 @@ namespace Progtool
 			CheckBox8.Enabled = false;
 		}
 
-		// What Form1_Load disables offline and a unit that answers enables
+		// What Form1_Load disables offline and a unit that answers enables; the serial port group the other way round
 		private void online_state(bool online)
 		{
 			Button10.Visible = online;
@@ -89,6 +89,7 @@ namespace Progtool
 				control.Visible = online;
 			}
 			DataToolStripMenuItem.Enabled = online;
+			GroupBox26.Enabled = !online;
 		}
 
 		private void B_online()

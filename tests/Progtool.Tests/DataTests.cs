@@ -41,24 +41,38 @@ namespace Progtool.Tests
         }
 
         [Fact]
-        public void APortChosenIsOpenedAgainAtTheNextStart()
+        public void APortChosenOfflineIsOpenedByOnlineAndAtTheNextStart()
         {
             string folder = Lcu.NewFolder();
             Ui.Run(() =>
             {
-                var offline = Ui.Answer("OK");
-                var form = Ui.Open();
-                Assert.True(offline());
+                Form1 form;
+                using (new Lcu("COM4", folder))
+                {
+                    form = Ui.Open();
+                    Assert.False(form.ComboBox151.Enabled);
+                    form.Button10.PerformClick();
+                }
+                Assert.True(form.ComboBox151.Enabled);
                 form.TabControl1.SelectedTab = form.TabPage3;
                 form.ComboBox151.Text = "COM3";
-                form.Close();
+                using (var lcu = new Lcu("COM3", folder))
+                {
+                    int from = lcu.Quiet();
+                    form.Button11.PerformClick();
+                    Assert.Equal("8", lcu.Took(from, 1)[0]);
+                    Assert.True(form.Button2.Enabled);
+                    Assert.False(form.ComboBox151.Enabled);
+                    form.Close();
+                }
             });
             using (var lcu = new Lcu("COM3", folder))
                 Ui.Run(() =>
                 {
+                    int from = lcu.Quiet();
                     var form = Ui.Open();
                     Assert.True(form.Button2.Enabled);
-                    Assert.Equal("7", lcu.Log()[1]);
+                    Assert.Equal("8", lcu.Took(from, 1)[0]);
                     form.Close();
                 });
         }
