@@ -701,7 +701,10 @@ namespace Progtool
 
         private void Button10_Click(object sender, EventArgs e)
         {
-            this.SerialPort2.Write("j" );
+            if (this.SerialPort2.IsOpen)
+            {
+                this.SerialPort2.Write("j" );
+            }
         }
 
         private void ComboBox133_SelectedIndexChanged(object sender, EventArgs e)

@@ -815,9 +815,18 @@ namespace Progtool
             do
             {
                 Timer1.Enabled = false;
-                SerialPort2.Open();
-                Information.Err().Clear();
-                SerialPort2.DiscardInBuffer();
+                try
+                {
+                    SerialPort2.Open();
+                    Information.Err().Clear();
+                    SerialPort2.DiscardInBuffer();
+                }
+                catch (Exception e)
+                {
+                    ProjectData.SetProjectError(e);
+                    Information.Err().Clear();
+                    ProjectData.ClearProjectError();
+                }
                 SerialPort2.Close();
                 b = checked((byte)(b + 1));
             } while (b != 3);
@@ -1036,22 +1045,22 @@ namespace Progtool
                 array[12] = true;
             }
 
-            if (Operators.CompareString(ComboBox138.Text, "V-Cable CH3", false) != 0)
+            if (Operators.CompareString(ComboBox138.Text, "V-Cable CH3", false) == 0)
             {
                 Button32.Visible = false;
                 array[13] = false;
             }
-            if (Operators.CompareString(ComboBox138.Text, "SP CH1", false) != 0)
+            if (Operators.CompareString(ComboBox138.Text, "SP CH1", false) == 0)
             {
                 Button32.Visible = true;
                 array[13] = true;
             }
-            if (Operators.CompareString(ComboBox138.Text, "SP CH2", false) != 0)
+            if (Operators.CompareString(ComboBox138.Text, "SP CH2", false) == 0)
             {
                 Button32.Visible = true;
                 array[13] = true;
             }
-            if (Operators.CompareString(ComboBox138.Text, "SP CH3", false) != 0)
+            if (Operators.CompareString(ComboBox138.Text, "SP CH3", false) == 0)
             {
                 Button32.Visible = true;
                 array[13] = true;

@@ -41,8 +41,8 @@ namespace Progtool
                 versIndex = checked((byte)(versIndex + 1));
             }
             while ((uint)versIndex < (uint)versLength);
-            Label32.Text = Encoding.Default.GetString(typ);
-            Label33.Text = Encoding.Default.GetString(vers);
+            Label32.Text = Encoding.Default.GetString(typ, 0, typLength);
+            Label33.Text = Encoding.Default.GetString(vers, 0, versLength);
         }
 
         private void Button2_Click(object sender, EventArgs e)

@@ -141,6 +141,9 @@ namespace Progtool.Tests
                     form.ComboBox124.Text = "CH1";
                     form.ComboBox123.Text = "ECU";
                     Assert.Equal(new[] { false, true, true, false, false }, buttons.Select(b => b.Visible));
+                    form.ComboBox124.Text = "ECU";
+                    form.ComboBox125.Text = "ECU";
+                    Assert.False(form.Button33.Enabled);
                     form.Close();
                 });
             }
