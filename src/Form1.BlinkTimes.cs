@@ -15,42 +15,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte3[6] = 0;
+                this.blink_time1[6] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte3[6] = 0x1;
+                this.blink_time1[6] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte3[6] = 2;
+                this.blink_time1[6] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte3[6] = 3;
+                this.blink_time1[6] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte3[6] = 4;
+                this.blink_time1[6] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte3[6] = 5;
+                this.blink_time1[6] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte3[6] = 6;
+                this.blink_time1[6] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox29.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte3[6] = 7;
+                this.blink_time1[6] = 7;
             }
         }
 
@@ -58,42 +58,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte3[5] = 0;
+                this.blink_time1[5] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte3[5] = 0x1;
+                this.blink_time1[5] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte3[5] = 2;
+                this.blink_time1[5] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte3[5] = 3;
+                this.blink_time1[5] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte3[5] = 4;
+                this.blink_time1[5] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte3[5] = 5;
+                this.blink_time1[5] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte3[5] = 6;
+                this.blink_time1[5] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox28.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte3[5] = 7;
+                this.blink_time1[5] = 7;
             }
         }
 
@@ -101,42 +101,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte3[4] = 0;
+                this.blink_time1[4] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte3[4] = 0x1;
+                this.blink_time1[4] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte3[4] = 2;
+                this.blink_time1[4] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte3[4] = 3;
+                this.blink_time1[4] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte3[4] = 4;
+                this.blink_time1[4] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte3[4] = 5;
+                this.blink_time1[4] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte3[4] = 6;
+                this.blink_time1[4] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox27.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte3[4] = 7;
+                this.blink_time1[4] = 7;
             }
         }
 
@@ -144,42 +144,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte3[3] = 0;
+                this.blink_time1[3] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte3[3] = 0x1;
+                this.blink_time1[3] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte3[3] = 2;
+                this.blink_time1[3] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte3[3] = 3;
+                this.blink_time1[3] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte3[3] = 4;
+                this.blink_time1[3] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte3[3] = 5;
+                this.blink_time1[3] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte3[3] = 6;
+                this.blink_time1[3] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox26.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte3[3] = 7;
+                this.blink_time1[3] = 7;
             }
         }
 
@@ -187,42 +187,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte3[2] = 0;
+                this.blink_time1[2] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte3[2] = 0x1;
+                this.blink_time1[2] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte3[2] = 2;
+                this.blink_time1[2] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte3[2] = 3;
+                this.blink_time1[2] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte3[2] = 4;
+                this.blink_time1[2] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte3[2] = 5;
+                this.blink_time1[2] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte3[2] = 6;
+                this.blink_time1[2] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox25.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte3[2] = 7;
+                this.blink_time1[2] = 7;
             }
         }
 
@@ -230,42 +230,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte3[1] = 0;
+                this.blink_time1[1] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte3[1] = 0x1;
+                this.blink_time1[1] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte3[1] = 2;
+                this.blink_time1[1] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte3[1] = 3;
+                this.blink_time1[1] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte3[1] = 4;
+                this.blink_time1[1] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte3[1] = 5;
+                this.blink_time1[1] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte3[1] = 6;
+                this.blink_time1[1] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox24.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte3[1] = 7;
+                this.blink_time1[1] = 7;
             }
         }
 
@@ -273,42 +273,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[10] = 0;
+                this.blink_time2[10] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[10] = 0x1;
+                this.blink_time2[10] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[10] = 2;
+                this.blink_time2[10] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[10] = 3;
+                this.blink_time2[10] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[10] = 4;
+                this.blink_time2[10] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[10] = 5;
+                this.blink_time2[10] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[10] = 6;
+                this.blink_time2[10] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox22.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[10] = 7;
+                this.blink_time2[10] = 7;
             }
         }
 
@@ -316,42 +316,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[9] = 0;
+                this.blink_time2[9] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[9] = 0x1;
+                this.blink_time2[9] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[9] = 2;
+                this.blink_time2[9] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[9] = 3;
+                this.blink_time2[9] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[9] = 4;
+                this.blink_time2[9] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[9] = 5;
+                this.blink_time2[9] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[9] = 6;
+                this.blink_time2[9] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox21.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[9] = 7;
+                this.blink_time2[9] = 7;
             }
         }
 
@@ -359,42 +359,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[8] = 0;
+                this.blink_time2[8] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[8] = 0x1;
+                this.blink_time2[8] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[8] = 2;
+                this.blink_time2[8] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[8] = 3;
+                this.blink_time2[8] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[8] = 4;
+                this.blink_time2[8] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[8] = 5;
+                this.blink_time2[8] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[8] = 6;
+                this.blink_time2[8] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox20.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[8] = 7;
+                this.blink_time2[8] = 7;
             }
         }
 
@@ -402,42 +402,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[7] = 0;
+                this.blink_time2[7] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[7] = 0x1;
+                this.blink_time2[7] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[7] = 2;
+                this.blink_time2[7] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[7] = 3;
+                this.blink_time2[7] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[7] = 4;
+                this.blink_time2[7] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[7] = 5;
+                this.blink_time2[7] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[7] = 6;
+                this.blink_time2[7] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox19.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[7] = 7;
+                this.blink_time2[7] = 7;
             }
         }
 
@@ -445,42 +445,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[6] = 0;
+                this.blink_time2[6] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[6] = 0x1;
+                this.blink_time2[6] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[6] = 2;
+                this.blink_time2[6] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[6] = 3;
+                this.blink_time2[6] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[6] = 4;
+                this.blink_time2[6] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[6] = 5;
+                this.blink_time2[6] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[6] = 6;
+                this.blink_time2[6] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox18.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[6] = 7;
+                this.blink_time2[6] = 7;
             }
         }
 
@@ -488,42 +488,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[5] = 0;
+                this.blink_time2[5] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[5] = 0x1;
+                this.blink_time2[5] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[5] = 2;
+                this.blink_time2[5] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[5] = 3;
+                this.blink_time2[5] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[5] = 4;
+                this.blink_time2[5] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[5] = 5;
+                this.blink_time2[5] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[5] = 6;
+                this.blink_time2[5] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox17.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[5] = 7;
+                this.blink_time2[5] = 7;
             }
         }
 
@@ -531,42 +531,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[4] = 0;
+                this.blink_time2[4] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[4] = 0x1;
+                this.blink_time2[4] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[4] = 2;
+                this.blink_time2[4] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[4] = 3;
+                this.blink_time2[4] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[4] = 4;
+                this.blink_time2[4] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[4] = 5;
+                this.blink_time2[4] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[4] = 6;
+                this.blink_time2[4] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox16.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[4] = 7;
+                this.blink_time2[4] = 7;
             }
         }
 
@@ -574,42 +574,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[3] = 0;
+                this.blink_time2[3] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[3] = 0x1;
+                this.blink_time2[3] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[3] = 2;
+                this.blink_time2[3] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[3] = 3;
+                this.blink_time2[3] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[3] = 4;
+                this.blink_time2[3] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[3] = 5;
+                this.blink_time2[3] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[3] = 6;
+                this.blink_time2[3] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox15.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[3] = 7;
+                this.blink_time2[3] = 7;
             }
         }
 
@@ -617,42 +617,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[2] = 0;
+                this.blink_time2[2] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[2] = 0x1;
+                this.blink_time2[2] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[2] = 2;
+                this.blink_time2[2] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[2] = 3;
+                this.blink_time2[2] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[2] = 4;
+                this.blink_time2[2] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[2] = 5;
+                this.blink_time2[2] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[2] = 6;
+                this.blink_time2[2] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox14.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[2] = 7;
+                this.blink_time2[2] = 7;
             }
         }
 
@@ -660,42 +660,42 @@ namespace Progtool
         {
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "250ms", false) == 0)
             {
-                this.byte2[1] = 0;
+                this.blink_time2[1] = 0;
             }
 
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "400ms", false) == 0)
             {
-                this.byte2[1] = 0x1;
+                this.blink_time2[1] = 0x1;
             }
 
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "600ms", false) == 0)
             {
-                this.byte2[1] = 2;
+                this.blink_time2[1] = 2;
             }
 
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1000ms", false) == 0)
             {
-                this.byte2[1] = 3;
+                this.blink_time2[1] = 3;
             }
 
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1250ms", false) == 0)
             {
-                this.byte2[1] = 4;
+                this.blink_time2[1] = 4;
             }
 
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1500ms", false) == 0)
             {
-                this.byte2[1] = 5;
+                this.blink_time2[1] = 5;
             }
 
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1750ms", false) == 0)
             {
-                this.byte2[1] = 6;
+                this.blink_time2[1] = 6;
             }
 
             if (Operators.CompareString(this.ComboBox13.Text.ToString(), "2000ms", false) == 0)
             {
-                this.byte2[1] = 7;
+                this.blink_time2[1] = 7;
             }
         }
 

@@ -41,35 +41,35 @@ namespace Progtool
 		{
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "250ms", false) == 0)
 			{
-				byte3[0] = 0;
+				blink_time1[0] = 0;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "400ms", false) == 0)
 			{
-				byte3[0] = 1;
+				blink_time1[0] = 1;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "600ms", false) == 0)
 			{
-				byte3[0] = 2;
+				blink_time1[0] = 2;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "1000ms", false) == 0)
 			{
-				byte3[0] = 3;
+				blink_time1[0] = 3;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "1250ms", false) == 0)
 			{
-				byte3[0] = 4;
+				blink_time1[0] = 4;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "1500ms", false) == 0)
 			{
-				byte3[0] = 5;
+				blink_time1[0] = 5;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "1750ms", false) == 0)
 			{
-				byte3[0] = 6;
+				blink_time1[0] = 6;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox23.Text, "2000ms", false) == 0)
 			{
-				byte3[0] = 7;
+				blink_time1[0] = 7;
 			}
 		}
 
@@ -81,35 +81,35 @@ namespace Progtool
 		{
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "250ms", false) == 0)
 			{
-				byte2[0] = 0;
+				blink_time2[0] = 0;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "400ms", false) == 0)
 			{
-				byte2[0] = 1;
+				blink_time2[0] = 1;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "600ms", false) == 0)
 			{
-				byte2[0] = 2;
+				blink_time2[0] = 2;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "1000ms", false) == 0)
 			{
-				byte2[0] = 3;
+				blink_time2[0] = 3;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "1250ms", false) == 0)
 			{
-				byte2[0] = 4;
+				blink_time2[0] = 4;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "1500ms", false) == 0)
 			{
-				byte2[0] = 5;
+				blink_time2[0] = 5;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "1750ms", false) == 0)
 			{
-				byte2[0] = 6;
+				blink_time2[0] = 6;
 			}
 			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(ComboBox12.Text, "2000ms", false) == 0)
 			{
-				byte2[0] = 7;
+				blink_time2[0] = 7;
 			}
 		}
 

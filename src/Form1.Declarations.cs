@@ -17,7 +17,7 @@ namespace Progtool
 		private byte[,] para_out;
 		private ushort[,] sp;
 		private byte[] sp_wr, checking, servo_pwm, link, link2, Flxt, akku, vers, typ, zBytes, nBytes, yBytes;
-		private byte[] byte2, byte3, byte4, byte5;
+		private byte[] blink_time2, blink_time1, glow_time2, glow_time1;
 		private object[] para0, para1, para2, para3, para4, para5, para6, para7, para5_1, para6_1, para11, para15, para17;
 		private string[] level;
 		private char[] dummy1, dummy2, goingout;

@@ -695,42 +695,42 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox55.Text, "0ms", false) == 0)
             {
-                byte5[10] = 0;
+                glow_time1[10] = 0;
             }
 
             if (Operators.CompareString(ComboBox55.Text, "150ms", false) == 0)
             {
-                byte5[10] = 1;
+                glow_time1[10] = 1;
             }
 
             if (Operators.CompareString(ComboBox55.Text, "350ms", false) == 0)
             {
-                byte5[10] = 2;
+                glow_time1[10] = 2;
             }
 
             if (Operators.CompareString(ComboBox55.Text, "750ms", false) == 0)
             {
-                byte5[10] = 3;
+                glow_time1[10] = 3;
             }
 
             if (Operators.CompareString(ComboBox55.Text, "1000ms", false) == 0)
             {
-                byte5[10] = 4;
+                glow_time1[10] = 4;
             }
 
             if (Operators.CompareString(ComboBox55.Text, "1250ms", false) == 0)
             {
-                byte5[10] = 5;
+                glow_time1[10] = 5;
             }
 
             if (Operators.CompareString(ComboBox55.Text, "1500ms", false) == 0)
             {
-                byte5[10] = 6;
+                glow_time1[10] = 6;
             }
 
             if (Operators.CompareString(ComboBox55.Text, "2000ms", false) == 0)
             {
-                byte5[10] = 7;
+                glow_time1[10] = 7;
             }
         }
 
@@ -738,42 +738,42 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox54.Text, "0ms", false) == 0)
             {
-                byte5[9] = 0;
+                glow_time1[9] = 0;
             }
 
             if (Operators.CompareString(ComboBox54.Text, "150ms", false) == 0)
             {
-                byte5[9] = 1;
+                glow_time1[9] = 1;
             }
 
             if (Operators.CompareString(ComboBox54.Text, "350ms", false) == 0)
             {
-                byte5[9] = 2;
+                glow_time1[9] = 2;
             }
 
             if (Operators.CompareString(ComboBox54.Text, "750ms", false) == 0)
             {
-                byte5[9] = 3;
+                glow_time1[9] = 3;
             }
 
             if (Operators.CompareString(ComboBox54.Text, "1000ms", false) == 0)
             {
-                byte5[9] = 4;
+                glow_time1[9] = 4;
             }
 
             if (Operators.CompareString(ComboBox54.Text, "1250ms", false) == 0)
             {
-                byte5[9] = 5;
+                glow_time1[9] = 5;
             }
 
             if (Operators.CompareString(ComboBox54.Text, "1500ms", false) == 0)
             {
-                byte5[9] = 6;
+                glow_time1[9] = 6;
             }
 
             if (Operators.CompareString(ComboBox54.Text, "2000ms", false) == 0)
             {
-                byte5[9] = 7;
+                glow_time1[9] = 7;
             }
         }
 
@@ -781,42 +781,42 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox53.Text, "0ms", false) == 0)
             {
-                byte5[8] = 0;
+                glow_time1[8] = 0;
             }
 
             if (Operators.CompareString(ComboBox53.Text, "150ms", false) == 0)
             {
-                byte5[8] = 1;
+                glow_time1[8] = 1;
             }
 
             if (Operators.CompareString(ComboBox53.Text, "350ms", false) == 0)
             {
-                byte5[8] = 2;
+                glow_time1[8] = 2;
             }
 
             if (Operators.CompareString(ComboBox53.Text, "750ms", false) == 0)
             {
-                byte5[8] = 3;
+                glow_time1[8] = 3;
             }
 
             if (Operators.CompareString(ComboBox53.Text, "1000ms", false) == 0)
             {
-                byte5[8] = 4;
+                glow_time1[8] = 4;
             }
 
             if (Operators.CompareString(ComboBox53.Text, "1250ms", false) == 0)
             {
-                byte5[8] = 5;
+                glow_time1[8] = 5;
             }
 
             if (Operators.CompareString(ComboBox53.Text, "1500ms", false) == 0)
             {
-                byte5[8] = 6;
+                glow_time1[8] = 6;
             }
 
             if (Operators.CompareString(ComboBox53.Text, "2000ms", false) == 0)
             {
-                byte5[8] = 7;
+                glow_time1[8] = 7;
             }
         }
 
@@ -824,42 +824,42 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox52.Text, "0ms", false) == 0)
             {
-                byte5[7] = 0;
+                glow_time1[7] = 0;
             }
 
             if (Operators.CompareString(ComboBox52.Text, "150ms", false) == 0)
             {
-                byte5[7] = 1;
+                glow_time1[7] = 1;
             }
 
             if (Operators.CompareString(ComboBox52.Text, "350ms", false) == 0)
             {
-                byte5[7] = 2;
+                glow_time1[7] = 2;
             }
 
             if (Operators.CompareString(ComboBox52.Text, "750ms", false) == 0)
             {
-                byte5[7] = 3;
+                glow_time1[7] = 3;
             }
 
             if (Operators.CompareString(ComboBox52.Text, "1000ms", false) == 0)
             {
-                byte5[7] = 4;
+                glow_time1[7] = 4;
             }
 
             if (Operators.CompareString(ComboBox52.Text, "1250ms", false) == 0)
             {
-                byte5[7] = 5;
+                glow_time1[7] = 5;
             }
 
             if (Operators.CompareString(ComboBox52.Text, "1500ms", false) == 0)
             {
-                byte5[7] = 6;
+                glow_time1[7] = 6;
             }
 
             if (Operators.CompareString(ComboBox52.Text, "2000ms", false) == 0)
             {
-                byte5[7] = 7;
+                glow_time1[7] = 7;
             }
         }
 
@@ -867,42 +867,42 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox51.Text, "0ms", false) == 0)
             {
-                byte5[6] = 0;
+                glow_time1[6] = 0;
             }
 
             if (Operators.CompareString(ComboBox51.Text, "150ms", false) == 0)
             {
-                byte5[6] = 1;
+                glow_time1[6] = 1;
             }
 
             if (Operators.CompareString(ComboBox51.Text, "350ms", false) == 0)
             {
-                byte5[6] = 2;
+                glow_time1[6] = 2;
             }
 
             if (Operators.CompareString(ComboBox51.Text, "750ms", false) == 0)
             {
-                byte5[6] = 3;
+                glow_time1[6] = 3;
             }
 
             if (Operators.CompareString(ComboBox51.Text, "1000ms", false) == 0)
             {
-                byte5[6] = 4;
+                glow_time1[6] = 4;
             }
 
             if (Operators.CompareString(ComboBox51.Text, "1250ms", false) == 0)
             {
-                byte5[6] = 5;
+                glow_time1[6] = 5;
             }
 
             if (Operators.CompareString(ComboBox51.Text, "1500ms", false) == 0)
             {
-                byte5[6] = 6;
+                glow_time1[6] = 6;
             }
 
             if (Operators.CompareString(ComboBox51.Text, "2000ms", false) == 0)
             {
-                byte5[6] = 7;
+                glow_time1[6] = 7;
             }
         }
     }

@@ -13,35 +13,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox50.Text, "0ms", false) == 0)
             {
-                byte5[5] = 0;
+                glow_time1[5] = 0;
             }
             if (Operators.CompareString(ComboBox50.Text, "150ms", false) == 0)
             {
-                byte5[5] = 1;
+                glow_time1[5] = 1;
             }
             if (Operators.CompareString(ComboBox50.Text, "350ms", false) == 0)
             {
-                byte5[5] = 2;
+                glow_time1[5] = 2;
             }
             if (Operators.CompareString(ComboBox50.Text, "750ms", false) == 0)
             {
-                byte5[5] = 3;
+                glow_time1[5] = 3;
             }
             if (Operators.CompareString(ComboBox50.Text, "1000ms", false) == 0)
             {
-                byte5[5] = 4;
+                glow_time1[5] = 4;
             }
             if (Operators.CompareString(ComboBox50.Text, "1250ms", false) == 0)
             {
-                byte5[5] = 5;
+                glow_time1[5] = 5;
             }
             if (Operators.CompareString(ComboBox50.Text, "1500ms", false) == 0)
             {
-                byte5[5] = 6;
+                glow_time1[5] = 6;
             }
             if (Operators.CompareString(ComboBox50.Text, "2000ms", false) == 0)
             {
-                byte5[5] = 7;
+                glow_time1[5] = 7;
             }
         }
 
@@ -49,35 +49,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox49.Text, "0ms", false) == 0)
             {
-                byte5[4] = 0;
+                glow_time1[4] = 0;
             }
             if (Operators.CompareString(ComboBox49.Text, "150ms", false) == 0)
             {
-                byte5[4] = 1;
+                glow_time1[4] = 1;
             }
             if (Operators.CompareString(ComboBox49.Text, "350ms", false) == 0)
             {
-                byte5[4] = 2;
+                glow_time1[4] = 2;
             }
             if (Operators.CompareString(ComboBox49.Text, "750ms", false) == 0)
             {
-                byte5[4] = 3;
+                glow_time1[4] = 3;
             }
             if (Operators.CompareString(ComboBox49.Text, "1000ms", false) == 0)
             {
-                byte5[4] = 4;
+                glow_time1[4] = 4;
             }
             if (Operators.CompareString(ComboBox49.Text, "1250ms", false) == 0)
             {
-                byte5[4] = 5;
+                glow_time1[4] = 5;
             }
             if (Operators.CompareString(ComboBox49.Text, "1500ms", false) == 0)
             {
-                byte5[4] = 6;
+                glow_time1[4] = 6;
             }
             if (Operators.CompareString(ComboBox49.Text, "2000ms", false) == 0)
             {
-                byte5[4] = 7;
+                glow_time1[4] = 7;
             }
         }
 
@@ -85,35 +85,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox48.Text, "0ms", false) == 0)
             {
-                byte5[3] = 0;
+                glow_time1[3] = 0;
             }
             if (Operators.CompareString(ComboBox48.Text, "150ms", false) == 0)
             {
-                byte5[3] = 1;
+                glow_time1[3] = 1;
             }
             if (Operators.CompareString(ComboBox48.Text, "350ms", false) == 0)
             {
-                byte5[3] = 2;
+                glow_time1[3] = 2;
             }
             if (Operators.CompareString(ComboBox48.Text, "750ms", false) == 0)
             {
-                byte5[3] = 3;
+                glow_time1[3] = 3;
             }
             if (Operators.CompareString(ComboBox48.Text, "1000ms", false) == 0)
             {
-                byte5[3] = 4;
+                glow_time1[3] = 4;
             }
             if (Operators.CompareString(ComboBox48.Text, "1250ms", false) == 0)
             {
-                byte5[3] = 5;
+                glow_time1[3] = 5;
             }
             if (Operators.CompareString(ComboBox48.Text, "1500ms", false) == 0)
             {
-                byte5[3] = 6;
+                glow_time1[3] = 6;
             }
             if (Operators.CompareString(ComboBox48.Text, "2000ms", false) == 0)
             {
-                byte5[3] = 7;
+                glow_time1[3] = 7;
             }
         }
 
@@ -121,35 +121,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox47.Text, "0ms", false) == 0)
             {
-                byte5[2] = 0;
+                glow_time1[2] = 0;
             }
             if (Operators.CompareString(ComboBox47.Text, "150ms", false) == 0)
             {
-                byte5[2] = 1;
+                glow_time1[2] = 1;
             }
             if (Operators.CompareString(ComboBox47.Text, "350ms", false) == 0)
             {
-                byte5[2] = 2;
+                glow_time1[2] = 2;
             }
             if (Operators.CompareString(ComboBox47.Text, "750ms", false) == 0)
             {
-                byte5[2] = 3;
+                glow_time1[2] = 3;
             }
             if (Operators.CompareString(ComboBox47.Text, "1000ms", false) == 0)
             {
-                byte5[2] = 4;
+                glow_time1[2] = 4;
             }
             if (Operators.CompareString(ComboBox47.Text, "1250ms", false) == 0)
             {
-                byte5[2] = 5;
+                glow_time1[2] = 5;
             }
             if (Operators.CompareString(ComboBox47.Text, "1500ms", false) == 0)
             {
-                byte5[2] = 6;
+                glow_time1[2] = 6;
             }
             if (Operators.CompareString(ComboBox47.Text, "2000ms", false) == 0)
             {
-                byte5[2] = 7;
+                glow_time1[2] = 7;
             }
         }
 
@@ -157,35 +157,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox46.Text, "0ms", false) == 0)
             {
-                byte5[1] = 0;
+                glow_time1[1] = 0;
             }
             if (Operators.CompareString(ComboBox46.Text, "150ms", false) == 0)
             {
-                byte5[1] = 1;
+                glow_time1[1] = 1;
             }
             if (Operators.CompareString(ComboBox46.Text, "350ms", false) == 0)
             {
-                byte5[1] = 2;
+                glow_time1[1] = 2;
             }
             if (Operators.CompareString(ComboBox46.Text, "750ms", false) == 0)
             {
-                byte5[1] = 3;
+                glow_time1[1] = 3;
             }
             if (Operators.CompareString(ComboBox46.Text, "1000ms", false) == 0)
             {
-                byte5[1] = 4;
+                glow_time1[1] = 4;
             }
             if (Operators.CompareString(ComboBox46.Text, "1250ms", false) == 0)
             {
-                byte5[1] = 5;
+                glow_time1[1] = 5;
             }
             if (Operators.CompareString(ComboBox46.Text, "1500ms", false) == 0)
             {
-                byte5[1] = 6;
+                glow_time1[1] = 6;
             }
             if (Operators.CompareString(ComboBox46.Text, "2000ms", false) == 0)
             {
-                byte5[1] = 7;
+                glow_time1[1] = 7;
             }
         }
 
@@ -193,35 +193,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox45.Text, "0ms", false) == 0)
             {
-                byte5[0] = 0;
+                glow_time1[0] = 0;
             }
             if (Operators.CompareString(ComboBox45.Text, "150ms", false) == 0)
             {
-                byte5[0] = 1;
+                glow_time1[0] = 1;
             }
             if (Operators.CompareString(ComboBox45.Text, "350ms", false) == 0)
             {
-                byte5[0] = 2;
+                glow_time1[0] = 2;
             }
             if (Operators.CompareString(ComboBox45.Text, "750ms", false) == 0)
             {
-                byte5[0] = 3;
+                glow_time1[0] = 3;
             }
             if (Operators.CompareString(ComboBox45.Text, "1000ms", false) == 0)
             {
-                byte5[0] = 4;
+                glow_time1[0] = 4;
             }
             if (Operators.CompareString(ComboBox45.Text, "1250ms", false) == 0)
             {
-                byte5[0] = 5;
+                glow_time1[0] = 5;
             }
             if (Operators.CompareString(ComboBox45.Text, "1500ms", false) == 0)
             {
-                byte5[0] = 6;
+                glow_time1[0] = 6;
             }
             if (Operators.CompareString(ComboBox45.Text, "2000ms", false) == 0)
             {
-                byte5[0] = 7;
+                glow_time1[0] = 7;
             }
         }
 
@@ -229,35 +229,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox44.Text, "0ms", false) == 0)
             {
-                byte4[10] = 0;
+                glow_time2[10] = 0;
             }
             if (Operators.CompareString(ComboBox44.Text, "150ms", false) == 0)
             {
-                byte4[10] = 1;
+                glow_time2[10] = 1;
             }
             if (Operators.CompareString(ComboBox44.Text, "350ms", false) == 0)
             {
-                byte4[10] = 2;
+                glow_time2[10] = 2;
             }
             if (Operators.CompareString(ComboBox44.Text, "750ms", false) == 0)
             {
-                byte4[10] = 3;
+                glow_time2[10] = 3;
             }
             if (Operators.CompareString(ComboBox44.Text, "1000ms", false) == 0)
             {
-                byte4[10] = 4;
+                glow_time2[10] = 4;
             }
             if (Operators.CompareString(ComboBox44.Text, "1250ms", false) == 0)
             {
-                byte4[10] = 5;
+                glow_time2[10] = 5;
             }
             if (Operators.CompareString(ComboBox44.Text, "1500ms", false) == 0)
             {
-                byte4[10] = 6;
+                glow_time2[10] = 6;
             }
             if (Operators.CompareString(ComboBox44.Text, "2000ms", false) == 0)
             {
-                byte4[10] = 7;
+                glow_time2[10] = 7;
             }
         }
 
@@ -265,35 +265,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox43.Text, "0ms", false) == 0)
             {
-                byte4[9] = 0;
+                glow_time2[9] = 0;
             }
             if (Operators.CompareString(ComboBox43.Text, "150ms", false) == 0)
             {
-                byte4[9] = 1;
+                glow_time2[9] = 1;
             }
             if (Operators.CompareString(ComboBox43.Text, "350ms", false) == 0)
             {
-                byte4[9] = 2;
+                glow_time2[9] = 2;
             }
             if (Operators.CompareString(ComboBox43.Text, "750ms", false) == 0)
             {
-                byte4[9] = 3;
+                glow_time2[9] = 3;
             }
             if (Operators.CompareString(ComboBox43.Text, "1000ms", false) == 0)
             {
-                byte4[9] = 4;
+                glow_time2[9] = 4;
             }
             if (Operators.CompareString(ComboBox43.Text, "1250ms", false) == 0)
             {
-                byte4[9] = 5;
+                glow_time2[9] = 5;
             }
             if (Operators.CompareString(ComboBox43.Text, "1500ms", false) == 0)
             {
-                byte4[9] = 6;
+                glow_time2[9] = 6;
             }
             if (Operators.CompareString(ComboBox43.Text, "2000ms", false) == 0)
             {
-                byte4[9] = 7;
+                glow_time2[9] = 7;
             }
         }
 
@@ -301,35 +301,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox42.Text, "0ms", false) == 0)
             {
-                byte4[8] = 0;
+                glow_time2[8] = 0;
             }
             if (Operators.CompareString(ComboBox42.Text, "150ms", false) == 0)
             {
-                byte4[8] = 1;
+                glow_time2[8] = 1;
             }
             if (Operators.CompareString(ComboBox42.Text, "350ms", false) == 0)
             {
-                byte4[8] = 2;
+                glow_time2[8] = 2;
             }
             if (Operators.CompareString(ComboBox42.Text, "750ms", false) == 0)
             {
-                byte4[8] = 3;
+                glow_time2[8] = 3;
             }
             if (Operators.CompareString(ComboBox42.Text, "1000ms", false) == 0)
             {
-                byte4[8] = 4;
+                glow_time2[8] = 4;
             }
             if (Operators.CompareString(ComboBox42.Text, "1250ms", false) == 0)
             {
-                byte4[8] = 5;
+                glow_time2[8] = 5;
             }
             if (Operators.CompareString(ComboBox42.Text, "1500ms", false) == 0)
             {
-                byte4[8] = 6;
+                glow_time2[8] = 6;
             }
             if (Operators.CompareString(ComboBox42.Text, "2000ms", false) == 0)
             {
-                byte4[8] = 7;
+                glow_time2[8] = 7;
             }
         }
 
@@ -337,35 +337,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox41.Text, "0ms", false) == 0)
             {
-                byte4[7] = 0;
+                glow_time2[7] = 0;
             }
             if (Operators.CompareString(ComboBox41.Text, "150ms", false) == 0)
             {
-                byte4[7] = 1;
+                glow_time2[7] = 1;
             }
             if (Operators.CompareString(ComboBox41.Text, "350ms", false) == 0)
             {
-                byte4[7] = 2;
+                glow_time2[7] = 2;
             }
             if (Operators.CompareString(ComboBox41.Text, "750ms", false) == 0)
             {
-                byte4[7] = 3;
+                glow_time2[7] = 3;
             }
             if (Operators.CompareString(ComboBox41.Text, "1000ms", false) == 0)
             {
-                byte4[7] = 4;
+                glow_time2[7] = 4;
             }
             if (Operators.CompareString(ComboBox41.Text, "1250ms", false) == 0)
             {
-                byte4[7] = 5;
+                glow_time2[7] = 5;
             }
             if (Operators.CompareString(ComboBox41.Text, "1500ms", false) == 0)
             {
-                byte4[7] = 6;
+                glow_time2[7] = 6;
             }
             if (Operators.CompareString(ComboBox41.Text, "2000ms", false) == 0)
             {
-                byte4[7] = 7;
+                glow_time2[7] = 7;
             }
         }
 
@@ -373,35 +373,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox40.Text, "0ms", false) == 0)
             {
-                byte4[6] = 0;
+                glow_time2[6] = 0;
             }
             if (Operators.CompareString(ComboBox40.Text, "150ms", false) == 0)
             {
-                byte4[6] = 1;
+                glow_time2[6] = 1;
             }
             if (Operators.CompareString(ComboBox40.Text, "350ms", false) == 0)
             {
-                byte4[6] = 2;
+                glow_time2[6] = 2;
             }
             if (Operators.CompareString(ComboBox40.Text, "750ms", false) == 0)
             {
-                byte4[6] = 3;
+                glow_time2[6] = 3;
             }
             if (Operators.CompareString(ComboBox40.Text, "1000ms", false) == 0)
             {
-                byte4[6] = 4;
+                glow_time2[6] = 4;
             }
             if (Operators.CompareString(ComboBox40.Text, "1250ms", false) == 0)
             {
-                byte4[6] = 5;
+                glow_time2[6] = 5;
             }
             if (Operators.CompareString(ComboBox40.Text, "1500ms", false) == 0)
             {
-                byte4[6] = 6;
+                glow_time2[6] = 6;
             }
             if (Operators.CompareString(ComboBox40.Text, "2000ms", false) == 0)
             {
-                byte4[6] = 7;
+                glow_time2[6] = 7;
             }
         }
 
@@ -409,35 +409,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox39.Text, "0ms", false) == 0)
             {
-                byte4[5] = 0;
+                glow_time2[5] = 0;
             }
             if (Operators.CompareString(ComboBox39.Text, "150ms", false) == 0)
             {
-                byte4[5] = 1;
+                glow_time2[5] = 1;
             }
             if (Operators.CompareString(ComboBox39.Text, "350ms", false) == 0)
             {
-                byte4[5] = 2;
+                glow_time2[5] = 2;
             }
             if (Operators.CompareString(ComboBox39.Text, "750ms", false) == 0)
             {
-                byte4[5] = 3;
+                glow_time2[5] = 3;
             }
             if (Operators.CompareString(ComboBox39.Text, "1000ms", false) == 0)
             {
-                byte4[5] = 4;
+                glow_time2[5] = 4;
             }
             if (Operators.CompareString(ComboBox39.Text, "1250ms", false) == 0)
             {
-                byte4[5] = 5;
+                glow_time2[5] = 5;
             }
             if (Operators.CompareString(ComboBox39.Text, "1500ms", false) == 0)
             {
-                byte4[5] = 6;
+                glow_time2[5] = 6;
             }
             if (Operators.CompareString(ComboBox39.Text, "2000ms", false) == 0)
             {
-                byte4[5] = 7;
+                glow_time2[5] = 7;
             }
         }
 
@@ -445,35 +445,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox38.Text, "0ms", false) == 0)
             {
-                byte4[4] = 0;
+                glow_time2[4] = 0;
             }
             if (Operators.CompareString(ComboBox38.Text, "150ms", false) == 0)
             {
-                byte4[4] = 1;
+                glow_time2[4] = 1;
             }
             if (Operators.CompareString(ComboBox38.Text, "350ms", false) == 0)
             {
-                byte4[4] = 2;
+                glow_time2[4] = 2;
             }
             if (Operators.CompareString(ComboBox38.Text, "750ms", false) == 0)
             {
-                byte4[4] = 3;
+                glow_time2[4] = 3;
             }
             if (Operators.CompareString(ComboBox38.Text, "1000ms", false) == 0)
             {
-                byte4[4] = 4;
+                glow_time2[4] = 4;
             }
             if (Operators.CompareString(ComboBox38.Text, "1250ms", false) == 0)
             {
-                byte4[4] = 5;
+                glow_time2[4] = 5;
             }
             if (Operators.CompareString(ComboBox38.Text, "1500ms", false) == 0)
             {
-                byte4[4] = 6;
+                glow_time2[4] = 6;
             }
             if (Operators.CompareString(ComboBox38.Text, "2000ms", false) == 0)
             {
-                byte4[4] = 7;
+                glow_time2[4] = 7;
             }
         }
 
@@ -481,35 +481,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox37.Text, "0ms", false) == 0)
             {
-                byte4[3] = 0;
+                glow_time2[3] = 0;
             }
             if (Operators.CompareString(ComboBox37.Text, "150ms", false) == 0)
             {
-                byte4[3] = 1;
+                glow_time2[3] = 1;
             }
             if (Operators.CompareString(ComboBox37.Text, "350ms", false) == 0)
             {
-                byte4[3] = 2;
+                glow_time2[3] = 2;
             }
             if (Operators.CompareString(ComboBox37.Text, "750ms", false) == 0)
             {
-                byte4[3] = 3;
+                glow_time2[3] = 3;
             }
             if (Operators.CompareString(ComboBox37.Text, "1000ms", false) == 0)
             {
-                byte4[3] = 4;
+                glow_time2[3] = 4;
             }
             if (Operators.CompareString(ComboBox37.Text, "1250ms", false) == 0)
             {
-                byte4[3] = 5;
+                glow_time2[3] = 5;
             }
             if (Operators.CompareString(ComboBox37.Text, "1500ms", false) == 0)
             {
-                byte4[3] = 6;
+                glow_time2[3] = 6;
             }
             if (Operators.CompareString(ComboBox37.Text, "2000ms", false) == 0)
             {
-                byte4[3] = 7;
+                glow_time2[3] = 7;
             }
         }
 
@@ -517,35 +517,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox36.Text, "0ms", false) == 0)
             {
-                byte4[2] = 0;
+                glow_time2[2] = 0;
             }
             if (Operators.CompareString(ComboBox36.Text, "150ms", false) == 0)
             {
-                byte4[2] = 1;
+                glow_time2[2] = 1;
             }
             if (Operators.CompareString(ComboBox36.Text, "350ms", false) == 0)
             {
-                byte4[2] = 2;
+                glow_time2[2] = 2;
             }
             if (Operators.CompareString(ComboBox36.Text, "750ms", false) == 0)
             {
-                byte4[2] = 3;
+                glow_time2[2] = 3;
             }
             if (Operators.CompareString(ComboBox36.Text, "1000ms", false) == 0)
             {
-                byte4[2] = 4;
+                glow_time2[2] = 4;
             }
             if (Operators.CompareString(ComboBox36.Text, "1250ms", false) == 0)
             {
-                byte4[2] = 5;
+                glow_time2[2] = 5;
             }
             if (Operators.CompareString(ComboBox36.Text, "1500ms", false) == 0)
             {
-                byte4[2] = 6;
+                glow_time2[2] = 6;
             }
             if (Operators.CompareString(ComboBox36.Text, "2000ms", false) == 0)
             {
-                byte4[2] = 7;
+                glow_time2[2] = 7;
             }
         }
 
@@ -553,35 +553,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox35.Text, "0ms", false) == 0)
             {
-                byte4[1] = 0;
+                glow_time2[1] = 0;
             }
             if (Operators.CompareString(ComboBox35.Text, "150ms", false) == 0)
             {
-                byte4[1] = 1;
+                glow_time2[1] = 1;
             }
             if (Operators.CompareString(ComboBox35.Text, "350ms", false) == 0)
             {
-                byte4[1] = 2;
+                glow_time2[1] = 2;
             }
             if (Operators.CompareString(ComboBox35.Text, "750ms", false) == 0)
             {
-                byte4[1] = 3;
+                glow_time2[1] = 3;
             }
             if (Operators.CompareString(ComboBox35.Text, "1000ms", false) == 0)
             {
-                byte4[1] = 4;
+                glow_time2[1] = 4;
             }
             if (Operators.CompareString(ComboBox35.Text, "1250ms", false) == 0)
             {
-                byte4[1] = 5;
+                glow_time2[1] = 5;
             }
             if (Operators.CompareString(ComboBox35.Text, "1500ms", false) == 0)
             {
-                byte4[1] = 6;
+                glow_time2[1] = 6;
             }
             if (Operators.CompareString(ComboBox35.Text, "2000ms", false) == 0)
             {
-                byte4[1] = 7;
+                glow_time2[1] = 7;
             }
         }
 
@@ -589,35 +589,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox34.Text, "0ms", false) == 0)
             {
-                byte4[0] = 0;
+                glow_time2[0] = 0;
             }
             if (Operators.CompareString(ComboBox34.Text, "150ms", false) == 0)
             {
-                byte4[0] = 1;
+                glow_time2[0] = 1;
             }
             if (Operators.CompareString(ComboBox34.Text, "350ms", false) == 0)
             {
-                byte4[0] = 2;
+                glow_time2[0] = 2;
             }
             if (Operators.CompareString(ComboBox34.Text, "750ms", false) == 0)
             {
-                byte4[0] = 3;
+                glow_time2[0] = 3;
             }
             if (Operators.CompareString(ComboBox34.Text, "1000ms", false) == 0)
             {
-                byte4[0] = 4;
+                glow_time2[0] = 4;
             }
             if (Operators.CompareString(ComboBox34.Text, "1250ms", false) == 0)
             {
-                byte4[0] = 5;
+                glow_time2[0] = 5;
             }
             if (Operators.CompareString(ComboBox34.Text, "1500ms", false) == 0)
             {
-                byte4[0] = 6;
+                glow_time2[0] = 6;
             }
             if (Operators.CompareString(ComboBox34.Text, "2000ms", false) == 0)
             {
-                byte4[0] = 7;
+                glow_time2[0] = 7;
             }
         }
 
@@ -625,35 +625,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox33.Text, "250ms", false) == 0)
             {
-                byte3[10] = 0;
+                blink_time1[10] = 0;
             }
             if (Operators.CompareString(ComboBox33.Text, "400ms", false) == 0)
             {
-                byte3[10] = 1;
+                blink_time1[10] = 1;
             }
             if (Operators.CompareString(ComboBox33.Text, "600ms", false) == 0)
             {
-                byte3[10] = 2;
+                blink_time1[10] = 2;
             }
             if (Operators.CompareString(ComboBox33.Text, "1000ms", false) == 0)
             {
-                byte3[10] = 3;
+                blink_time1[10] = 3;
             }
             if (Operators.CompareString(ComboBox33.Text, "1250ms", false) == 0)
             {
-                byte3[10] = 4;
+                blink_time1[10] = 4;
             }
             if (Operators.CompareString(ComboBox33.Text, "1500ms", false) == 0)
             {
-                byte3[10] = 5;
+                blink_time1[10] = 5;
             }
             if (Operators.CompareString(ComboBox33.Text, "1750ms", false) == 0)
             {
-                byte3[10] = 6;
+                blink_time1[10] = 6;
             }
             if (Operators.CompareString(ComboBox33.Text, "2000ms", false) == 0)
             {
-                byte3[10] = 7;
+                blink_time1[10] = 7;
             }
         }
 
@@ -661,35 +661,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox32.Text, "250ms", false) == 0)
             {
-                byte3[9] = 0;
+                blink_time1[9] = 0;
             }
             if (Operators.CompareString(ComboBox32.Text, "400ms", false) == 0)
             {
-                byte3[9] = 1;
+                blink_time1[9] = 1;
             }
             if (Operators.CompareString(ComboBox32.Text, "600ms", false) == 0)
             {
-                byte3[9] = 2;
+                blink_time1[9] = 2;
             }
             if (Operators.CompareString(ComboBox32.Text, "1000ms", false) == 0)
             {
-                byte3[9] = 3;
+                blink_time1[9] = 3;
             }
             if (Operators.CompareString(ComboBox32.Text, "1250ms", false) == 0)
             {
-                byte3[9] = 4;
+                blink_time1[9] = 4;
             }
             if (Operators.CompareString(ComboBox32.Text, "1500ms", false) == 0)
             {
-                byte3[9] = 5;
+                blink_time1[9] = 5;
             }
             if (Operators.CompareString(ComboBox32.Text, "1750ms", false) == 0)
             {
-                byte3[9] = 6;
+                blink_time1[9] = 6;
             }
             if (Operators.CompareString(ComboBox32.Text, "2000ms", false) == 0)
             {
-                byte3[9] = 7;
+                blink_time1[9] = 7;
             }
         }
 
@@ -697,35 +697,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox31.Text, "250ms", false) == 0)
             {
-                byte3[8] = 0;
+                blink_time1[8] = 0;
             }
             if (Operators.CompareString(ComboBox31.Text, "400ms", false) == 0)
             {
-                byte3[8] = 1;
+                blink_time1[8] = 1;
             }
             if (Operators.CompareString(ComboBox31.Text, "600ms", false) == 0)
             {
-                byte3[8] = 2;
+                blink_time1[8] = 2;
             }
             if (Operators.CompareString(ComboBox31.Text, "1000ms", false) == 0)
             {
-                byte3[8] = 3;
+                blink_time1[8] = 3;
             }
             if (Operators.CompareString(ComboBox31.Text, "1250ms", false) == 0)
             {
-                byte3[8] = 4;
+                blink_time1[8] = 4;
             }
             if (Operators.CompareString(ComboBox31.Text, "1500ms", false) == 0)
             {
-                byte3[8] = 5;
+                blink_time1[8] = 5;
             }
             if (Operators.CompareString(ComboBox31.Text, "1750ms", false) == 0)
             {
-                byte3[8] = 6;
+                blink_time1[8] = 6;
             }
             if (Operators.CompareString(ComboBox31.Text, "2000ms", false) == 0)
             {
-                byte3[8] = 7;
+                blink_time1[8] = 7;
             }
         }
 
@@ -733,35 +733,35 @@ namespace Progtool
         {
             if (Operators.CompareString(ComboBox30.Text, "250ms", false) == 0)
             {
-                byte3[7] = 0;
+                blink_time1[7] = 0;
             }
             if (Operators.CompareString(ComboBox30.Text, "400ms", false) == 0)
             {
-                byte3[7] = 1;
+                blink_time1[7] = 1;
             }
             if (Operators.CompareString(ComboBox30.Text, "600ms", false) == 0)
             {
-                byte3[7] = 2;
+                blink_time1[7] = 2;
             }
             if (Operators.CompareString(ComboBox30.Text, "1000ms", false) == 0)
             {
-                byte3[7] = 3;
+                blink_time1[7] = 3;
             }
             if (Operators.CompareString(ComboBox30.Text, "1250ms", false) == 0)
             {
-                byte3[7] = 4;
+                blink_time1[7] = 4;
             }
             if (Operators.CompareString(ComboBox30.Text, "1500ms", false) == 0)
             {
-                byte3[7] = 5;
+                blink_time1[7] = 5;
             }
             if (Operators.CompareString(ComboBox30.Text, "1750ms", false) == 0)
             {
-                byte3[7] = 6;
+                blink_time1[7] = 6;
             }
             if (Operators.CompareString(ComboBox30.Text, "2000ms", false) == 0)
             {
-                byte3[7] = 7;
+                blink_time1[7] = 7;
             }
         }
     }

@@ -853,14 +853,14 @@ namespace Progtool
             {
                 if (link2[o] == 0)
                 {
-                    para_out[5, o] = byte3[o];
-                    para_out[6, o] = byte2[o];
+                    para_out[5, o] = blink_time1[o];
+                    para_out[6, o] = blink_time2[o];
                 }
 
                 if (link2[o] == 1)
                 {
-                    para_out[5, o] = byte5[o];
-                    para_out[6, o] = byte4[o];
+                    para_out[5, o] = glow_time1[o];
+                    para_out[6, o] = glow_time2[o];
                 }
             }
         }

@@ -46,10 +46,10 @@ namespace Progtool
       this.vers = new byte[6];
       this.typ = new byte[16];
       this.FAIL_X = false;
-      this.byte2 = new byte[17];
-      this.byte3 = new byte[17];
-      this.byte4 = new byte[17];
-      this.byte5 = new byte[17];
+      this.blink_time2 = new byte[17];
+      this.blink_time1 = new byte[17];
+      this.glow_time2 = new byte[17];
+      this.glow_time1 = new byte[17];
       this.zBytes = new byte[16];
       this.hold = 0;
       this.type = new string[6];
