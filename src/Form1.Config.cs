@@ -17,12 +17,12 @@ namespace Progtool
 			for (num = 0; num <= outputs; num = checked((byte)(num + 1)))
 			{
 				// Parameter 0: Outputtyp
-				if (para[0, num] == 0) { para7[num] = type[0]; }
-				if (para[0, num] == 1) { para7[num] = type[1]; link[num] = 0; }
-				if (para[0, num] == 2) { para7[num] = type[2]; link[num] = 1; }
-				if (para[0, num] == 3) { para7[num] = type[3]; }
-				if (para[0, num] == 4) { para7[num] = type[4]; }
-				if (para[0, num] == 5) { para7[num] = type[5]; }
+				if (para[0, num] == 0) { para0[num] = type[0]; }
+				if (para[0, num] == 1) { para0[num] = type[1]; link[num] = 0; }
+				if (para[0, num] == 2) { para0[num] = type[2]; link[num] = 1; }
+				if (para[0, num] == 3) { para0[num] = type[3]; }
+				if (para[0, num] == 4) { para0[num] = type[4]; }
+				if (para[0, num] == 5) { para0[num] = type[5]; }
 
 				// Parameter 1: Blitzgeschwindigkeit
 				if (para[1, num] == 0) { para1[num] = flash[0]; }
@@ -99,18 +99,18 @@ namespace Progtool
 				if (para[6, num] == 7) { para6_1[num] = T_gl[7]; }
 
 				// Parameter 7: T_fl
-				if (para[7, num] == 0) { para0[num] = T_fl[0]; }
-				if (para[7, num] == 1) { para0[num] = T_fl[1]; }
-				if (para[7, num] == 2) { para0[num] = T_fl[2]; }
-				if (para[7, num] == 3) { para0[num] = T_fl[3]; }
-				if (para[7, num] == 4) { para0[num] = T_fl[4]; }
-				if (para[7, num] == 5) { para0[num] = T_fl[5]; }
-				if (para[7, num] == 6) { para0[num] = T_fl[6]; }
-				if (para[7, num] == 7) { para0[num] = T_fl[7]; }
-				if (para[7, num] == 8) { para0[num] = T_fl[8]; }
-				if (para[7, num] == 9) { para0[num] = T_fl[9]; }
-				if (para[7, num] == 10) { para0[num] = T_fl[10]; }
-				if (para[7, num] == 11) { para0[num] = T_fl[11]; }
+				if (para[7, num] == 0) { para7[num] = T_fl[0]; }
+				if (para[7, num] == 1) { para7[num] = T_fl[1]; }
+				if (para[7, num] == 2) { para7[num] = T_fl[2]; }
+				if (para[7, num] == 3) { para7[num] = T_fl[3]; }
+				if (para[7, num] == 4) { para7[num] = T_fl[4]; }
+				if (para[7, num] == 5) { para7[num] = T_fl[5]; }
+				if (para[7, num] == 6) { para7[num] = T_fl[6]; }
+				if (para[7, num] == 7) { para7[num] = T_fl[7]; }
+				if (para[7, num] == 8) { para7[num] = T_fl[8]; }
+				if (para[7, num] == 9) { para7[num] = T_fl[9]; }
+				if (para[7, num] == 10) { para7[num] = T_fl[10]; }
+				if (para[7, num] == 11) { para7[num] = T_fl[11]; }
 
 				// Parameter 17: T_fl
 				if (para[17, num] == 0) { para17[num] = T_fl[0]; }
@@ -220,17 +220,17 @@ namespace Progtool
 			if (para[11, 12] == 0) { CheckBox5.Checked = false; }
 
 			// Windows forms
-			ComboBox1.Text = Conversions.ToString(para7[0]);
-			ComboBox2.Text = Conversions.ToString(para7[1]);
-			ComboBox3.Text = Conversions.ToString(para7[2]);
-			ComboBox4.Text = Conversions.ToString(para7[3]);
-			ComboBox5.Text = Conversions.ToString(para7[4]);
-			ComboBox6.Text = Conversions.ToString(para7[5]);
-			ComboBox7.Text = Conversions.ToString(para7[6]);
-			ComboBox8.Text = Conversions.ToString(para7[7]);
-			ComboBox9.Text = Conversions.ToString(para7[8]);
-			ComboBox10.Text = Conversions.ToString(para7[9]);
-			ComboBox11.Text = Conversions.ToString(para7[10]);
+			ComboBox1.Text = Conversions.ToString(para0[0]);
+			ComboBox2.Text = Conversions.ToString(para0[1]);
+			ComboBox3.Text = Conversions.ToString(para0[2]);
+			ComboBox4.Text = Conversions.ToString(para0[3]);
+			ComboBox5.Text = Conversions.ToString(para0[4]);
+			ComboBox6.Text = Conversions.ToString(para0[5]);
+			ComboBox7.Text = Conversions.ToString(para0[6]);
+			ComboBox8.Text = Conversions.ToString(para0[7]);
+			ComboBox9.Text = Conversions.ToString(para0[8]);
+			ComboBox10.Text = Conversions.ToString(para0[9]);
+			ComboBox11.Text = Conversions.ToString(para0[10]);
 
 			ComboBox89.Text = Conversions.ToString(para1[0]);
 			ComboBox90.Text = Conversions.ToString(para1[1]);
@@ -328,17 +328,17 @@ namespace Progtool
 			ComboBox43.Text = Conversions.ToString(para6_1[9]);
 			ComboBox44.Text = Conversions.ToString(para6_1[10]);
 
-			ComboBox100.Text = Conversions.ToString(para0[0]);
-			ComboBox101.Text = Conversions.ToString(para0[1]);
-			ComboBox102.Text = Conversions.ToString(para0[2]);
-			ComboBox103.Text = Conversions.ToString(para0[3]);
-			ComboBox104.Text = Conversions.ToString(para0[4]);
-			ComboBox105.Text = Conversions.ToString(para0[5]);
-			ComboBox106.Text = Conversions.ToString(para0[6]);
-			ComboBox107.Text = Conversions.ToString(para0[7]);
-			ComboBox108.Text = Conversions.ToString(para0[8]);
-			ComboBox109.Text = Conversions.ToString(para0[9]);
-			ComboBox110.Text = Conversions.ToString(para0[10]);
+			ComboBox100.Text = Conversions.ToString(para7[0]);
+			ComboBox101.Text = Conversions.ToString(para7[1]);
+			ComboBox102.Text = Conversions.ToString(para7[2]);
+			ComboBox103.Text = Conversions.ToString(para7[3]);
+			ComboBox104.Text = Conversions.ToString(para7[4]);
+			ComboBox105.Text = Conversions.ToString(para7[5]);
+			ComboBox106.Text = Conversions.ToString(para7[6]);
+			ComboBox107.Text = Conversions.ToString(para7[7]);
+			ComboBox108.Text = Conversions.ToString(para7[8]);
+			ComboBox109.Text = Conversions.ToString(para7[9]);
+			ComboBox110.Text = Conversions.ToString(para7[10]);
 
 			ComboBox140.Text = Conversions.ToString(para17[0]);
 			ComboBox141.Text = Conversions.ToString(para17[1]);
