@@ -16,7 +16,7 @@ namespace Progtool
 		private ushort[,] para;
 		private byte[,] para_out;
 		private ushort[,] sp;
-		private byte[] sp_wr, checking, servo_pwm, link, link2, Flxt, akku, vers, typ, zBytes, nBytes, yBytes;
+		private byte[] sp_wr, checking, servo_pwm, link, link2, Flxt, akku, vers, typ, name_in, name_out, space_bytes;
 		private byte[] blink_time2, blink_time1, glow_time2, glow_time1;
 		private object[] para0, para1, para2, para3, para4, para5, para6, para7, para5_1, para6_1, para11, para15, para17;
 		private string[] level;
@@ -26,7 +26,7 @@ namespace Progtool
 		private byte Merk1;
 		private ushort pwm_soll1, pwm_soll2, read_soll1, read_soll2;
 		private string sText = "";
-		private string port, Direction;
+		private string port, folder;
 		private object baud;
 
 		private Button _Button2;

@@ -21,7 +21,7 @@ namespace Progtool
 				string[] array = File.ReadAllLines("c:\\windows\\ProgTool.cfg");
 				if (array.Length > 0 && array[0] != "") { port = array[0]; }
 				if (array.Length > 1 && array[1] != "") { baud = array[1]; }
-				if (array.Length > 2 && array[2] != "") { Direction = array[2]; }
+				if (array.Length > 2 && array[2] != "") { folder = array[2]; }
 			}
 			catch (Exception e)
 			{
@@ -152,7 +152,7 @@ namespace Progtool
 		// Data menu: save the window's parameter block to a file, one value per line
 		private void ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			SaveFileDialog1.InitialDirectory = Direction;
+			SaveFileDialog1.InitialDirectory = folder;
 			if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
 			{
 				return;
@@ -169,14 +169,14 @@ namespace Progtool
 				}
 			}
 			streamWriter.Close();
-			Direction = Path.GetDirectoryName(SaveFileDialog1.FileName);
+			folder = Path.GetDirectoryName(SaveFileDialog1.FileName);
 			write_config();
 		}
 
 		// Data menu: load a saved parameter block and show it as a read from the unit does
 		private void ToolStripMenuItem2_Click(object sender, EventArgs e)
 		{
-			OpenFileDialog1.InitialDirectory = Direction;
+			OpenFileDialog1.InitialDirectory = folder;
 			if (OpenFileDialog1.ShowDialog() != DialogResult.OK)
 			{
 				return;
@@ -196,7 +196,7 @@ namespace Progtool
 			{
 				para[i / outputs, i % outputs] = block[i / outputs, i % outputs];
 			}
-			Direction = Path.GetDirectoryName(OpenFileDialog1.FileName);
+			folder = Path.GetDirectoryName(OpenFileDialog1.FileName);
 			write_config();
 			unprog = para[0, 0] == byte.MaxValue;
 			config();

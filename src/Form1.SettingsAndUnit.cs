@@ -759,8 +759,8 @@ namespace Progtool
 
 		private void str_arr()
         {
-            nBytes = Encoding.Default.GetBytes(sText);
-            yBytes = Encoding.Default.GetBytes(" ");
+            name_out = Encoding.Default.GetBytes(sText);
+            space_bytes = Encoding.Default.GetBytes(" ");
             int num = 0;
             byte b = checked((byte)(outputs - 1));
             byte b2 = (byte)num;
@@ -774,7 +774,7 @@ namespace Progtool
                 }
                 if (b2 < sText.Length)
                 {
-                    para_out[checked(para_size - 1), (int)b2] = nBytes[(int)b2];
+                    para_out[checked(para_size - 1), (int)b2] = name_out[(int)b2];
                 }
                 else
                 {
@@ -797,10 +797,10 @@ namespace Progtool
                 {
                     break;
                 }
-                zBytes[(int)b2] = checked((byte)para[para_size - 1, (int)b2]);
+                name_in[(int)b2] = checked((byte)para[para_size - 1, (int)b2]);
                 b2 = checked((byte)unchecked(b2 + 1));
             }
-            sText = Encoding.Default.GetString(zBytes);
+            sText = Encoding.Default.GetString(name_in);
             TextBox6.Text = sText;
         }
 
@@ -881,7 +881,7 @@ namespace Progtool
                 StreamWriter streamWriter = File.CreateText("c:\\windows\\ProgTool.cfg");
                 array[0] = port;
                 array[1] = Conversions.ToString(baud);
-                array[2] = Direction;
+                array[2] = folder;
                 byte b2 = 0;
                 do
                 {

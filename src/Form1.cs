@@ -17,7 +17,7 @@ namespace Progtool
       this.Toolversion = "1.0.0.3";
       this.port = "COM4";
       this.baud = 9600;
-      this.Direction = "C:\\";
+      this.folder = "C:\\";
       this.para = new ushort[41, 17];
       this.para_out = new byte[41, 17];
       this.sp_wr = new byte[17];
@@ -50,7 +50,7 @@ namespace Progtool
       this.blink_time1 = new byte[17];
       this.glow_time2 = new byte[17];
       this.glow_time1 = new byte[17];
-      this.zBytes = new byte[16];
+      this.name_in = new byte[16];
       this.hold = 0;
       this.type = new string[6];
       this.T_bl = new string[9];
