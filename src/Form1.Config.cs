@@ -133,9 +133,9 @@ namespace Progtool
 				if (para[8, num] == 3) { level[num] = brightness[3]; }
 				if (para[8, num] == 4) { level[num] = brightness[4]; }
 
-				// Parameter 9: Flxt
-				if (para[9, num] == 0) { Flxt[num] = 0; }
-				if (para[9, num] == 1) { Flxt[num] = 1; }
+				// Parameter 9: flash_together
+				if (para[9, num] == 0) { flash_together[num] = 0; }
+				if (para[9, num] == 1) { flash_together[num] = 1; }
 
 				// Parameter 15: Source
 				if (para[15, num] == 0) { para15[num] = source[0]; }
@@ -213,8 +213,8 @@ namespace Progtool
 			if (Operators.ConditionalCompareObjectEqual(para11[14], 0, false)) { CheckBox4.Checked = false; }
 			if (Operators.ConditionalCompareObjectEqual(para11[14], 1, false)) { CheckBox4.Checked = true; }
 
-			if (Flxt[0] == 0) { CheckBox1.Checked = false; }
-			if (Flxt[0] == 1) { CheckBox1.Checked = true; }
+			if (flash_together[0] == 0) { CheckBox1.Checked = false; }
+			if (flash_together[0] == 1) { CheckBox1.Checked = true; }
 
 			if (para[11, 12] == 1) { CheckBox5.Checked = true; }
 			if (para[11, 12] == 0) { CheckBox5.Checked = false; }

@@ -16,14 +16,14 @@ namespace Progtool
 		private ushort[,] para;
 		private byte[,] para_out;
 		private ushort[,] sp;
-		private byte[] sp_wr, checking, servo_pwm, link, link2, Flxt, akku, vers, typ, name_in, name_out, space_bytes;
+		private byte[] sp_wr, checking, servo_pwm, link, link2, flash_together, akku, vers, typ, name_in, name_out, space_bytes;
 		private byte[] blink_time2, blink_time1, glow_time2, glow_time1;
 		private object[] para0, para1, para2, para3, para4, para5, para6, para7, para5_1, para6_1, para11, para15, para17;
 		private string[] level;
 		private char[] dummy1, dummy2, goingout;
 		private bool merk2, unprog, FAIL_X, servo14;
 		private int hold, delay;
-		private byte Merk1;
+		private byte rc_teach;
 		private ushort pwm_soll1, pwm_soll2, read_soll1, read_soll2;
 		private string sText = "";
 		private string port, folder;

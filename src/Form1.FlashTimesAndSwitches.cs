@@ -237,7 +237,7 @@ namespace Progtool
 
                 default:
                     {
-                        Merk1 = 1;
+                        rc_teach = 1;
                         Button19.Enabled = true;
                         Button20.Enabled = true;
                         Button21.Enabled = true;

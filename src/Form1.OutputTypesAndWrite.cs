@@ -767,7 +767,7 @@ namespace Progtool
             if (SerialPort2.IsOpen)
             {
 
-                if (Merk1 == 1)
+                if (rc_teach == 1)
                 {
                     LCU_READ();
                 }
@@ -779,7 +779,7 @@ namespace Progtool
 
                 str_arr();
 
-                if (Merk1 == 1 & unprog == false)
+                if (rc_teach == 1 & unprog == false)
                 {
                     LCU_READ();
                     if (para[11, 0] == 1)
@@ -843,7 +843,7 @@ namespace Progtool
             LCU_READ();
             Timer1.Enabled = true;
             Timer3.Enabled = true;
-            Merk1 = 0;
+            rc_teach = 0;
         }
 
         // Rows 5 and 6: the timings of a blinking or a glowing output, as its type chooses

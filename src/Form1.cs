@@ -29,7 +29,7 @@ namespace Progtool
       this.servo_pwm = new byte[2];
       this.link = new byte[17];
       this.link2 = new byte[17];
-      this.Flxt = new byte[17];
+      this.flash_together = new byte[17];
       this.heli = new string[2];
       this.level = new string[17];
       this.brightness = new string[17];
