@@ -13,42 +13,42 @@ namespace Progtool
     {
         private void ComboBox29_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "250ms", false) == 0)
             {
                 this.blink_time1[6] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "400ms", false) == 0)
             {
-                this.blink_time1[6] = 0x1;
+                this.blink_time1[6] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "600ms", false) == 0)
             {
                 this.blink_time1[6] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "1000ms", false) == 0)
             {
                 this.blink_time1[6] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "1250ms", false) == 0)
             {
                 this.blink_time1[6] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "1500ms", false) == 0)
             {
                 this.blink_time1[6] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "1750ms", false) == 0)
             {
                 this.blink_time1[6] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox29.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox29.Text, "2000ms", false) == 0)
             {
                 this.blink_time1[6] = 7;
             }
@@ -56,42 +56,42 @@ namespace Progtool
 
         private void ComboBox28_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "250ms", false) == 0)
             {
                 this.blink_time1[5] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "400ms", false) == 0)
             {
-                this.blink_time1[5] = 0x1;
+                this.blink_time1[5] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "600ms", false) == 0)
             {
                 this.blink_time1[5] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "1000ms", false) == 0)
             {
                 this.blink_time1[5] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "1250ms", false) == 0)
             {
                 this.blink_time1[5] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "1500ms", false) == 0)
             {
                 this.blink_time1[5] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "1750ms", false) == 0)
             {
                 this.blink_time1[5] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox28.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox28.Text, "2000ms", false) == 0)
             {
                 this.blink_time1[5] = 7;
             }
@@ -99,42 +99,42 @@ namespace Progtool
 
         private void ComboBox27_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "250ms", false) == 0)
             {
                 this.blink_time1[4] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "400ms", false) == 0)
             {
-                this.blink_time1[4] = 0x1;
+                this.blink_time1[4] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "600ms", false) == 0)
             {
                 this.blink_time1[4] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "1000ms", false) == 0)
             {
                 this.blink_time1[4] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "1250ms", false) == 0)
             {
                 this.blink_time1[4] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "1500ms", false) == 0)
             {
                 this.blink_time1[4] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "1750ms", false) == 0)
             {
                 this.blink_time1[4] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox27.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox27.Text, "2000ms", false) == 0)
             {
                 this.blink_time1[4] = 7;
             }
@@ -142,42 +142,42 @@ namespace Progtool
 
         private void ComboBox26_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "250ms", false) == 0)
             {
                 this.blink_time1[3] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "400ms", false) == 0)
             {
-                this.blink_time1[3] = 0x1;
+                this.blink_time1[3] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "600ms", false) == 0)
             {
                 this.blink_time1[3] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "1000ms", false) == 0)
             {
                 this.blink_time1[3] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "1250ms", false) == 0)
             {
                 this.blink_time1[3] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "1500ms", false) == 0)
             {
                 this.blink_time1[3] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "1750ms", false) == 0)
             {
                 this.blink_time1[3] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox26.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox26.Text, "2000ms", false) == 0)
             {
                 this.blink_time1[3] = 7;
             }
@@ -185,42 +185,42 @@ namespace Progtool
 
         private void ComboBox25_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "250ms", false) == 0)
             {
                 this.blink_time1[2] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "400ms", false) == 0)
             {
-                this.blink_time1[2] = 0x1;
+                this.blink_time1[2] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "600ms", false) == 0)
             {
                 this.blink_time1[2] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "1000ms", false) == 0)
             {
                 this.blink_time1[2] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "1250ms", false) == 0)
             {
                 this.blink_time1[2] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "1500ms", false) == 0)
             {
                 this.blink_time1[2] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "1750ms", false) == 0)
             {
                 this.blink_time1[2] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox25.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox25.Text, "2000ms", false) == 0)
             {
                 this.blink_time1[2] = 7;
             }
@@ -228,42 +228,42 @@ namespace Progtool
 
         private void ComboBox24_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "250ms", false) == 0)
             {
                 this.blink_time1[1] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "400ms", false) == 0)
             {
-                this.blink_time1[1] = 0x1;
+                this.blink_time1[1] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "600ms", false) == 0)
             {
                 this.blink_time1[1] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "1000ms", false) == 0)
             {
                 this.blink_time1[1] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "1250ms", false) == 0)
             {
                 this.blink_time1[1] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "1500ms", false) == 0)
             {
                 this.blink_time1[1] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "1750ms", false) == 0)
             {
                 this.blink_time1[1] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox24.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox24.Text, "2000ms", false) == 0)
             {
                 this.blink_time1[1] = 7;
             }
@@ -271,42 +271,42 @@ namespace Progtool
 
         private void ComboBox22_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "250ms", false) == 0)
             {
                 this.blink_time2[10] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "400ms", false) == 0)
             {
-                this.blink_time2[10] = 0x1;
+                this.blink_time2[10] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "600ms", false) == 0)
             {
                 this.blink_time2[10] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[10] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[10] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[10] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[10] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox22.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox22.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[10] = 7;
             }
@@ -314,42 +314,42 @@ namespace Progtool
 
         private void ComboBox21_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "250ms", false) == 0)
             {
                 this.blink_time2[9] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "400ms", false) == 0)
             {
-                this.blink_time2[9] = 0x1;
+                this.blink_time2[9] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "600ms", false) == 0)
             {
                 this.blink_time2[9] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[9] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[9] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[9] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[9] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox21.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox21.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[9] = 7;
             }
@@ -357,42 +357,42 @@ namespace Progtool
 
         private void ComboBox20_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "250ms", false) == 0)
             {
                 this.blink_time2[8] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "400ms", false) == 0)
             {
-                this.blink_time2[8] = 0x1;
+                this.blink_time2[8] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "600ms", false) == 0)
             {
                 this.blink_time2[8] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[8] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[8] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[8] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[8] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox20.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox20.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[8] = 7;
             }
@@ -400,42 +400,42 @@ namespace Progtool
 
         private void ComboBox19_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "250ms", false) == 0)
             {
                 this.blink_time2[7] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "400ms", false) == 0)
             {
-                this.blink_time2[7] = 0x1;
+                this.blink_time2[7] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "600ms", false) == 0)
             {
                 this.blink_time2[7] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[7] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[7] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[7] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[7] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox19.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox19.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[7] = 7;
             }
@@ -443,42 +443,42 @@ namespace Progtool
 
         private void ComboBox18_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "250ms", false) == 0)
             {
                 this.blink_time2[6] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "400ms", false) == 0)
             {
-                this.blink_time2[6] = 0x1;
+                this.blink_time2[6] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "600ms", false) == 0)
             {
                 this.blink_time2[6] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[6] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[6] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[6] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[6] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox18.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox18.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[6] = 7;
             }
@@ -486,42 +486,42 @@ namespace Progtool
 
         private void ComboBox17_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "250ms", false) == 0)
             {
                 this.blink_time2[5] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "400ms", false) == 0)
             {
-                this.blink_time2[5] = 0x1;
+                this.blink_time2[5] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "600ms", false) == 0)
             {
                 this.blink_time2[5] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[5] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[5] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[5] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[5] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox17.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox17.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[5] = 7;
             }
@@ -529,42 +529,42 @@ namespace Progtool
 
         private void ComboBox16_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "250ms", false) == 0)
             {
                 this.blink_time2[4] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "400ms", false) == 0)
             {
-                this.blink_time2[4] = 0x1;
+                this.blink_time2[4] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "600ms", false) == 0)
             {
                 this.blink_time2[4] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[4] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[4] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[4] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[4] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox16.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox16.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[4] = 7;
             }
@@ -572,42 +572,42 @@ namespace Progtool
 
         private void ComboBox15_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "250ms", false) == 0)
             {
                 this.blink_time2[3] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "400ms", false) == 0)
             {
-                this.blink_time2[3] = 0x1;
+                this.blink_time2[3] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "600ms", false) == 0)
             {
                 this.blink_time2[3] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[3] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[3] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[3] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[3] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox15.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox15.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[3] = 7;
             }
@@ -615,42 +615,42 @@ namespace Progtool
 
         private void ComboBox14_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "250ms", false) == 0)
             {
                 this.blink_time2[2] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "400ms", false) == 0)
             {
-                this.blink_time2[2] = 0x1;
+                this.blink_time2[2] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "600ms", false) == 0)
             {
                 this.blink_time2[2] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[2] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[2] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[2] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[2] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox14.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox14.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[2] = 7;
             }
@@ -658,42 +658,42 @@ namespace Progtool
 
         private void ComboBox13_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "250ms", false) == 0)
             {
                 this.blink_time2[1] = 0;
             }
 
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "400ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "400ms", false) == 0)
             {
-                this.blink_time2[1] = 0x1;
+                this.blink_time2[1] = 1;
             }
 
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "600ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "600ms", false) == 0)
             {
                 this.blink_time2[1] = 2;
             }
 
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "1000ms", false) == 0)
             {
                 this.blink_time2[1] = 3;
             }
 
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1250ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "1250ms", false) == 0)
             {
                 this.blink_time2[1] = 4;
             }
 
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1500ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "1500ms", false) == 0)
             {
                 this.blink_time2[1] = 5;
             }
 
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "1750ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "1750ms", false) == 0)
             {
                 this.blink_time2[1] = 6;
             }
 
-            if (Operators.CompareString(this.ComboBox13.Text.ToString(), "2000ms", false) == 0)
+            if (Operators.CompareString(this.ComboBox13.Text, "2000ms", false) == 0)
             {
                 this.blink_time2[1] = 7;
             }
@@ -709,7 +709,7 @@ namespace Progtool
 
         private void ComboBox133_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox133.Text.ToString(), "CH1", false) == 0)
+            if (Operators.CompareString(this.ComboBox133.Text, "CH1", false) == 0)
             {
                 this.para_out[15, 10] = 0;
                 this.para_out[10, 10] = 1;
@@ -717,7 +717,7 @@ namespace Progtool
                 this.CheckBox3.Enabled = false;
             }
 
-            if (Operators.CompareString(this.ComboBox133.Text.ToString(), "CH2", false) == 0)
+            if (Operators.CompareString(this.ComboBox133.Text, "CH2", false) == 0)
             {
                 this.para_out[15, 10] = 1;
                 this.para_out[10, 10] = 1;
@@ -725,7 +725,7 @@ namespace Progtool
                 this.CheckBox3.Enabled = false;
             }
 
-            if (Operators.CompareString(this.ComboBox133.Text.ToString(), "CH3", false) == 0)
+            if (Operators.CompareString(this.ComboBox133.Text, "CH3", false) == 0)
             {
                 this.para_out[15, 10] = 2;
                 this.para_out[10, 10] = 1;
@@ -733,7 +733,7 @@ namespace Progtool
                 this.CheckBox3.Enabled = false;
             }
 
-            if (Operators.CompareString(this.ComboBox133.Text.ToString(), "ECU", false) == 0)
+            if (Operators.CompareString(this.ComboBox133.Text, "ECU", false) == 0)
             {
                 this.Button29.Visible = false;
                 this.para_out[10, 10] = 0;
@@ -799,7 +799,7 @@ namespace Progtool
 
         private void CheckBox1_Click(object sender, EventArgs e)
         {
-            if ((Operators.CompareString(this.ComboBox1.Text.ToString(), "Flash Light", false) == 0) && this.CheckBox1.Checked)
+            if ((Operators.CompareString(this.ComboBox1.Text, "Flash Light", false) == 0) && this.CheckBox1.Checked)
             {
                 this.ComboBox2.Enabled = false;
                 this.ComboBox2.Text = "Flash Light";
@@ -919,28 +919,28 @@ namespace Progtool
 
         private void ComboBox124_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox124.Text.ToString(), "CH1", false) == 0)
+            if (Operators.CompareString(this.ComboBox124.Text, "CH1", false) == 0)
             {
                 this.para_out[15, 1] = 0;
                 this.para_out[10, 1] = 1;
                 this.Button20.Visible = true;
             }
 
-            if (Operators.CompareString(this.ComboBox124.Text.ToString(), "CH2", false) == 0)
+            if (Operators.CompareString(this.ComboBox124.Text, "CH2", false) == 0)
             {
                 this.para_out[15, 1] = 1;
                 this.para_out[10, 1] = 1;
                 this.Button20.Visible = true;
             }
 
-            if (Operators.CompareString(this.ComboBox124.Text.ToString(), "CH3", false) == 0)
+            if (Operators.CompareString(this.ComboBox124.Text, "CH3", false) == 0)
             {
                 this.para_out[15, 1] = 2;
                 this.para_out[10, 1] = 1;
                 this.Button20.Visible = true;
             }
 
-            if (Operators.CompareString(this.ComboBox124.Text.ToString(), "ECU", false) == 0)
+            if (Operators.CompareString(this.ComboBox124.Text, "ECU", false) == 0)
             {
                 this.para_out[15, 1] = 3;
                 this.para_out[10, 1] = 0;

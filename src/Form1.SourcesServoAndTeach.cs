@@ -421,7 +421,7 @@ namespace Progtool
 
         private void Button15_Click(object sender, EventArgs e)
 {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("+");
                 Timer2.Enabled = true;
@@ -517,7 +517,7 @@ namespace Progtool
             Button13.Visible = false;
             GroupBox11.Enabled = false;
             GroupBox18.Enabled = true;
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("1");
                 SerialPort2.Write("^");
@@ -536,7 +536,7 @@ namespace Progtool
             Button17.Visible = true;
             Button12.Enabled = true;
             GroupBox18.Enabled = false;
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("^");
             }
@@ -544,7 +544,7 @@ namespace Progtool
 
         private void RadioButton1_CheckedChanged(object sender, EventArgs e)
 {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
@@ -558,7 +558,7 @@ namespace Progtool
 
         private void RadioButton2_CheckedChanged(object sender, EventArgs e)
 {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
@@ -572,7 +572,7 @@ namespace Progtool
 
         private void RadioButton3_CheckedChanged(object sender, EventArgs e)
 {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
@@ -586,7 +586,7 @@ namespace Progtool
 
         private void RadioButton5_CheckedChanged(object sender, EventArgs e)
 {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
@@ -600,7 +600,7 @@ namespace Progtool
 
         private void RadioButton6_CheckedChanged(object sender, EventArgs e)
 {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
@@ -699,7 +699,7 @@ namespace Progtool
 
         private void Button19_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 0])));
@@ -709,7 +709,7 @@ namespace Progtool
 
         private void Button20_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 1])));
@@ -719,7 +719,7 @@ namespace Progtool
 
         private void Button21_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 2])));
@@ -729,7 +729,7 @@ namespace Progtool
 
         private void Button22_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 3])));
@@ -739,7 +739,7 @@ namespace Progtool
 
         private void Button23_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 4])));
@@ -749,7 +749,7 @@ namespace Progtool
 
         private void Button24_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 5])));
@@ -759,7 +759,7 @@ namespace Progtool
 
         private void Button25_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 6])));
@@ -769,7 +769,7 @@ namespace Progtool
 
         private void Button26_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 7])));
@@ -779,7 +779,7 @@ namespace Progtool
 
         private void Button27_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 8])));
@@ -789,7 +789,7 @@ namespace Progtool
 
         private void Button28_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 9])));
@@ -799,7 +799,7 @@ namespace Progtool
 
         private void Button29_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 10])));
@@ -809,7 +809,7 @@ namespace Progtool
 
         private void Button30_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 11])));
@@ -819,7 +819,7 @@ namespace Progtool
 
         private void Button31_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 13])));
@@ -829,7 +829,7 @@ namespace Progtool
 
         private void Button32_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(SerialPort2.IsOpen, true, false))
+            if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("a");
                 SerialPort2.Write(Conversions.ToString(Strings.Chr(para_out[15, 14])));

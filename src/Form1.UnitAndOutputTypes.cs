@@ -28,7 +28,7 @@ namespace Progtool
                 typ[typIndex] = checked((byte)SerialPort2.ReadChar());
                 typIndex = checked((byte)(typIndex + 1));
             }
-            while ((uint)typIndex < (uint)typLength);
+            while (typIndex < typLength);
             SerialPort2.Write("<");
             do
             {
@@ -40,7 +40,7 @@ namespace Progtool
                 vers[versIndex] = checked((byte)SerialPort2.ReadChar());
                 versIndex = checked((byte)(versIndex + 1));
             }
-            while ((uint)versIndex < (uint)versLength);
+            while (versIndex < versLength);
             Label32.Text = Encoding.Default.GetString(typ, 0, typLength);
             Label33.Text = Encoding.Default.GetString(vers, 0, versLength);
         }
@@ -106,7 +106,7 @@ namespace Progtool
         {
             Timer1.Enabled = false;
             Timer3.Enabled = false;
-            if (checked(!Timer1.Enabled && SerialPort2.IsOpen))
+            if (!Timer1.Enabled && SerialPort2.IsOpen)
             {
                 SerialPort2.Write("]");
                 if (RadioButton4.Checked)
@@ -114,8 +114,8 @@ namespace Progtool
                     pwm_soll1 = checked((ushort)Math.Round(1000 * TrackBar1.Value / 100.0 + 1000.0));
                     SerialPort2.Write("_");
                     SerialPort2.Encoding = Encoding.GetEncoding(1252);
-                    SerialPort2.Write(Conversions.ToString(Strings.Chr((int)HiByte1(pwm_soll1))));
-                    SerialPort2.Write(Conversions.ToString(Strings.Chr((int)LoByte1(pwm_soll1))));
+                    SerialPort2.Write(Conversions.ToString(Strings.Chr(HiByte1(pwm_soll1))));
+                    SerialPort2.Write(Conversions.ToString(Strings.Chr(LoByte1(pwm_soll1))));
                     SerialPort2.Write("`");
                 }
             }
@@ -127,7 +127,7 @@ namespace Progtool
         {
             Timer1.Enabled = false;
             Timer3.Enabled = false;
-            if (checked(!Timer1.Enabled && SerialPort2.IsOpen))
+            if (!Timer1.Enabled && SerialPort2.IsOpen)
             {
                 SerialPort2.Write("]");
                 if (RadioButton7.Checked)
@@ -135,8 +135,8 @@ namespace Progtool
                     pwm_soll2 = checked((ushort)Math.Round(1000 * TrackBar2.Value / 100.0 + 1000.0));
                     SerialPort2.Write("_");
                     SerialPort2.Encoding = Encoding.GetEncoding(1252);
-                    SerialPort2.Write(Conversions.ToString(Strings.Chr((int)HiByte2(pwm_soll2))));
-                    SerialPort2.Write(Conversions.ToString(Strings.Chr((int)LoByte2(pwm_soll2))));
+                    SerialPort2.Write(Conversions.ToString(Strings.Chr(HiByte2(pwm_soll2))));
+                    SerialPort2.Write(Conversions.ToString(Strings.Chr(LoByte2(pwm_soll2))));
                     SerialPort2.Write("`");
                 }
             }
@@ -162,7 +162,7 @@ namespace Progtool
                 ComboBox123.Visible = true;
                 ComboBox140.Visible = false;
                 Button19.Visible = true;
-                if (checked(CheckBox1.Enabled))
+                if (CheckBox1.Enabled)
                 {
                     CheckBox1.Enabled = false;
                     CheckBox1.Checked = false;
@@ -192,7 +192,7 @@ namespace Progtool
                 ComboBox140.Visible = false;
                 Button19.Visible = true;
                 ComboBox123.Text = "ECU";
-                if (checked(CheckBox1.Enabled))
+                if (CheckBox1.Enabled)
                 {
                     CheckBox1.Enabled = false;
                     CheckBox1.Checked = false;
@@ -220,7 +220,7 @@ namespace Progtool
                 ComboBox140.Visible = false;
                 ComboBox123.Text = "ECU";
                 Button19.Visible = true;
-                if (checked(CheckBox1.Enabled))
+                if (CheckBox1.Enabled)
                 {
                     CheckBox1.Enabled = false;
                     CheckBox1.Checked = false;
@@ -275,7 +275,7 @@ namespace Progtool
                 ComboBox140.Visible = false;
                 Button19.Visible = false;
                 ComboBox123.Text = "ECU";
-                if (checked(CheckBox1.Enabled))
+                if (CheckBox1.Enabled)
                 {
                     CheckBox1.Enabled = false;
                     CheckBox1.Checked = false;
@@ -299,7 +299,7 @@ namespace Progtool
                 ComboBox123.Visible = false;
                 ComboBox140.Visible = false;
                 ComboBox123.Text = "ECU";
-                if (checked(CheckBox1.Enabled))
+                if (CheckBox1.Enabled)
                 {
                     CheckBox1.Enabled = false;
                     CheckBox1.Checked = false;
