@@ -50,7 +50,7 @@ namespace Progtool
       this.blink_time1 = new byte[17];
       this.glow_time2 = new byte[17];
       this.glow_time1 = new byte[17];
-      this.name_in = new byte[16];
+      this.name_in = new byte[outputs];
       this.hold = 0;
       this.type = new string[6];
       this.T_bl = new string[9];

@@ -12,7 +12,7 @@ PLAIN = set(b"]^`b0123456!nopqrstu-,'()j") | {ord('7'), ord('<'), ord('='), ord(
 
 
 def cleared():
-    return bytearray([0xFF] * (18 * OUTS) + [0] * OUTS)
+    return bytearray([0xFF] * ((ROWS - 1) * OUTS) + [0] * OUTS)
 
 
 def main():
