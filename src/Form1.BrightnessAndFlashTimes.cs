@@ -6,8 +6,7 @@ namespace Progtool
 		{
 			Timer1.Enabled = false;
 			Timer3.Enabled = false;
-			global::System.IO.Ports.SerialPort serialPort = SerialPort2;
-			if (serialPort.IsOpen)
+			if (SerialPort2.IsOpen)
 			{
 				RadioButton1.Checked = true;
 				RadioButton2.Checked = false;
@@ -24,14 +23,14 @@ namespace Progtool
 				CheckBox6.Checked = false;
 				CheckBox7.Checked = false;
 				CheckBox8.Checked = false;
-				serialPort.Write("2");
-				serialPort.Write("1");
-				serialPort.Write("^");
-				serialPort.Write("o");
-				serialPort.Write("q");
-				serialPort.Write("s");
-				serialPort.Write("u");
-				serialPort.Write("!");
+				SerialPort2.Write("2");
+				SerialPort2.Write("1");
+				SerialPort2.Write("^");
+				SerialPort2.Write("o");
+				SerialPort2.Write("q");
+				SerialPort2.Write("s");
+				SerialPort2.Write("u");
+				SerialPort2.Write("!");
 			}
 			Timer1.Enabled = true;
 			Timer3.Enabled = true;

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace Progtool
 {
 	public partial class Form1 : Form
-    {
+	{
 		internal virtual ComboBox ComboBox140
 		{
 			[DebuggerNonUserCode]
@@ -404,19 +404,19 @@ namespace Progtool
 		}
 
 		private SerialPort SerialPort2
-        {
-            [DebuggerNonUserCode]
-            get
-            {
-                return _SerialPort2;
-            }
-            [DebuggerNonUserCode]
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            set
-            {
-                _SerialPort2 = value;
-            }
-        }
+		{
+			[DebuggerNonUserCode]
+			get
+			{
+				return _SerialPort2;
+			}
+			[DebuggerNonUserCode]
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				_SerialPort2 = value;
+			}
+		}
 
 		internal virtual TextBox TextBox6
 		{
@@ -758,321 +758,315 @@ namespace Progtool
 		}
 
 		private void str_arr()
-        {
-            name_out = Encoding.Default.GetBytes(sText);
-            space_bytes = Encoding.Default.GetBytes(" ");
-            int num = 0;
-            byte b = checked((byte)(outputs - 1));
-            byte b2 = (byte)num;
-            while (true)
-            {
-                byte b3 = b2;
-                byte b4 = b;
-                if (b3 > b4)
-                {
-                    break;
-                }
-                if (b2 < sText.Length)
-                {
-                    para_out[checked(para_size - 1), (int)b2] = name_out[(int)b2];
-                }
-                else
-                {
-                    para_out[checked(para_size - 1), (int)b2] = 0;
-                }
-                b2 = checked((byte)unchecked(b2 + 1));
-            }
-        }
+		{
+			name_out = Encoding.Default.GetBytes(sText);
+			space_bytes = Encoding.Default.GetBytes(" ");
+			byte b = checked((byte)(outputs - 1));
+			byte b2 = 0;
+			while (true)
+			{
+				if (b2 > b)
+				{
+					break;
+				}
+				if (b2 < sText.Length)
+				{
+					para_out[checked(para_size - 1), b2] = name_out[b2];
+				}
+				else
+				{
+					para_out[checked(para_size - 1), b2] = 0;
+				}
+				b2 = checked((byte)(b2 + 1));
+			}
+		}
 
-        private void make_str()
-        {
-            int num = 0;
-            byte b = checked((byte)(outputs - 1));
-            byte b2 = (byte)num;
-            while (true)
-            {
-                byte b3 = b2;
-                byte b4 = b;
-                if (b3 > b4)
-                {
-                    break;
-                }
-                name_in[(int)b2] = checked((byte)para[para_size - 1, (int)b2]);
-                b2 = checked((byte)unchecked(b2 + 1));
-            }
-            sText = Encoding.Default.GetString(name_in);
-            TextBox6.Text = sText;
-        }
+		private void make_str()
+		{
+			byte b = checked((byte)(outputs - 1));
+			byte b2 = 0;
+			while (true)
+			{
+				if (b2 > b)
+				{
+					break;
+				}
+				name_in[b2] = checked((byte)para[para_size - 1, b2]);
+				b2 = checked((byte)(b2 + 1));
+			}
+			sText = Encoding.Default.GetString(name_in);
+			TextBox6.Text = sText;
+		}
 
-        private void Button1_Click(Object sender, EventArgs e)
-        {
-            close_prog();
-        }
+		private void Button1_Click(Object sender, EventArgs e)
+		{
+			close_prog();
+		}
 
-        private void pre_online()
-        {
-            byte b = default(byte);
-            do
-            {
-                Timer1.Enabled = false;
-                try
-                {
-                    SerialPort2.Open();
-                    Information.Err().Clear();
-                    SerialPort2.DiscardInBuffer();
-                }
-                catch (Exception e)
-                {
-                    ProjectData.SetProjectError(e);
-                    Information.Err().Clear();
-                    ProjectData.ClearProjectError();
-                }
-                SerialPort2.Close();
-                b = checked((byte)(b + 1));
-            } while (b != 3);
-        }
+		private void pre_online()
+		{
+			byte b = default(byte);
+			do
+			{
+				Timer1.Enabled = false;
+				try
+				{
+					SerialPort2.Open();
+					Information.Err().Clear();
+					SerialPort2.DiscardInBuffer();
+				}
+				catch (Exception e)
+				{
+					ProjectData.SetProjectError(e);
+					Information.Err().Clear();
+					ProjectData.ClearProjectError();
+				}
+				SerialPort2.Close();
+				b = checked((byte)(b + 1));
+			} while (b != 3);
+		}
 
-        private void sp_read()
-        {
-            byte b = 0;
-            byte b2 = 0;
-            Timer1.Enabled = false;
-            Timer3.Enabled = false;
-            ProjectData.ClearProjectError();
-            try
-            {
-                if (!SerialPort2.IsOpen)
-                {
-                    return;
-                }
-                SerialPort2.Write("9");
-                do
-                {
-                    sp[(int)b, (int)b2] = checked((ushort)SerialPort2.ReadByte());
-                    b2 = checked((byte)unchecked(b2 + 1));
-                    if (b2 != outputs)
-                    {
-                        continue;
-                    }
-                    b2 = 0;
-                    b = checked((byte)unchecked(b + 1));
-                    if (b <= 3)
-                    {
-                        continue;
-                    }
-                    b = 0;
-                    return;
-                } while (true);
-            }
-            catch (Exception e)
-            {
-                ProjectData.SetProjectError(e);
-                Information.Err().Clear();
-                ProjectData.ClearProjectError();
-            }
-        }
+		private void sp_read()
+		{
+			byte b = 0;
+			byte b2 = 0;
+			Timer1.Enabled = false;
+			Timer3.Enabled = false;
+			ProjectData.ClearProjectError();
+			try
+			{
+				if (!SerialPort2.IsOpen)
+				{
+					return;
+				}
+				SerialPort2.Write("9");
+				do
+				{
+					sp[b, b2] = checked((ushort)SerialPort2.ReadByte());
+					b2 = checked((byte)(b2 + 1));
+					if (b2 != outputs)
+					{
+						continue;
+					}
+					b2 = 0;
+					b = checked((byte)(b + 1));
+					if (b <= 3)
+					{
+						continue;
+					}
+					b = 0;
+					return;
+				} while (true);
+			}
+			catch (Exception e)
+			{
+				ProjectData.SetProjectError(e);
+				Information.Err().Clear();
+				ProjectData.ClearProjectError();
+			}
+		}
 
-        private void write_config()
-        {
-            string[] array = new string[11];
-            ProjectData.ClearProjectError();
-            try
-            {
-                StreamWriter streamWriter = File.CreateText("c:\\windows\\ProgTool.cfg");
-                array[0] = port;
-                array[1] = Conversions.ToString(baud);
-                array[2] = folder;
-                byte b2 = 0;
-                do
-                {
-                    streamWriter.WriteLine(array[(int)b2]);
-                    b2 = checked((byte)unchecked(b2 + 1));
-                } while (b2 <= 9u);
-                streamWriter.Flush();
-                streamWriter.Close();
-            }
-            catch (Exception e)
-            {
-                ProjectData.SetProjectError(e);
-                Information.Err().Clear();
-                ProjectData.ClearProjectError();
-            }
-        }
+		private void write_config()
+		{
+			string[] array = new string[11];
+			ProjectData.ClearProjectError();
+			try
+			{
+				StreamWriter streamWriter = File.CreateText("c:\\windows\\ProgTool.cfg");
+				array[0] = port;
+				array[1] = Conversions.ToString(baud);
+				array[2] = folder;
+				byte b2 = 0;
+				do
+				{
+					streamWriter.WriteLine(array[b2]);
+					b2 = checked((byte)(b2 + 1));
+				} while (b2 <= 9u);
+				streamWriter.Flush();
+				streamWriter.Close();
+			}
+			catch (Exception e)
+			{
+				ProjectData.SetProjectError(e);
+				Information.Err().Clear();
+				ProjectData.ClearProjectError();
+			}
+		}
 
-        private void rc()
-        {
-            bool[] array = new bool[14];
-            if (Operators.CompareString(ComboBox123.Text, "ECU", false) == 0)
-            {
-                Button19.Visible = false;
-                array[0] = false;
-            }
-            else
-            {
-                Button19.Visible = true;
-                array[0] = true;
-            }
+		private void rc()
+		{
+			bool[] array = new bool[14];
+			if (Operators.CompareString(ComboBox123.Text, "ECU", false) == 0)
+			{
+				Button19.Visible = false;
+				array[0] = false;
+			}
+			else
+			{
+				Button19.Visible = true;
+				array[0] = true;
+			}
 
-            if (Operators.CompareString(ComboBox124.Text, "ECU", false) == 0)
-            {
-                Button20.Visible = false;
-                array[1] = false;
-            }
-            else
-            {
-                Button20.Visible = true;
-                array[1] = true;
-            }
+			if (Operators.CompareString(ComboBox124.Text, "ECU", false) == 0)
+			{
+				Button20.Visible = false;
+				array[1] = false;
+			}
+			else
+			{
+				Button20.Visible = true;
+				array[1] = true;
+			}
 
-            if (Operators.CompareString(ComboBox125.Text, "ECU", false) == 0)
-            {
-                Button21.Visible = false;
-                array[2] = false;
-            }
-            else
-            {
-                Button21.Visible = true;
-                array[2] = true;
-            }
+			if (Operators.CompareString(ComboBox125.Text, "ECU", false) == 0)
+			{
+				Button21.Visible = false;
+				array[2] = false;
+			}
+			else
+			{
+				Button21.Visible = true;
+				array[2] = true;
+			}
 
-            if (Operators.CompareString(ComboBox126.Text, "ECU", false) == 0)
-            {
-                Button22.Visible = false;
-                array[3] = false;
-            }
-            else
-            {
-                Button22.Visible = true;
-                array[3] = true;
-            }
+			if (Operators.CompareString(ComboBox126.Text, "ECU", false) == 0)
+			{
+				Button22.Visible = false;
+				array[3] = false;
+			}
+			else
+			{
+				Button22.Visible = true;
+				array[3] = true;
+			}
 
-            if (Operators.CompareString(ComboBox127.Text, "ECU", false) == 0)
-            {
-                Button23.Visible = false;
-                array[4] = false;
-            }
-            else
-            {
-                Button23.Visible = true;
-                array[4] = true;
-            }
+			if (Operators.CompareString(ComboBox127.Text, "ECU", false) == 0)
+			{
+				Button23.Visible = false;
+				array[4] = false;
+			}
+			else
+			{
+				Button23.Visible = true;
+				array[4] = true;
+			}
 
-            if (Operators.CompareString(ComboBox128.Text, "ECU", false) == 0)
-            {
-                Button24.Visible = false;
-                array[5] = false;
-            }
-            else
-            {
-                Button24.Visible = true;
-                array[5] = true;
-            }
+			if (Operators.CompareString(ComboBox128.Text, "ECU", false) == 0)
+			{
+				Button24.Visible = false;
+				array[5] = false;
+			}
+			else
+			{
+				Button24.Visible = true;
+				array[5] = true;
+			}
 
-            if (Operators.CompareString(ComboBox129.Text, "ECU", false) == 0)
-            {
-                Button25.Visible = false;
-                array[6] = false;
-            }
-            else
-            {
-                Button25.Visible = true;
-                array[6] = true;
-            }
+			if (Operators.CompareString(ComboBox129.Text, "ECU", false) == 0)
+			{
+				Button25.Visible = false;
+				array[6] = false;
+			}
+			else
+			{
+				Button25.Visible = true;
+				array[6] = true;
+			}
 
-            if (Operators.CompareString(ComboBox130.Text, "ECU", false) == 0)
-            {
-                Button26.Visible = false;
-                array[7] = false;
-            }
-            else
-            {
-                Button26.Visible = true;
-                array[7] = true;
-            }
+			if (Operators.CompareString(ComboBox130.Text, "ECU", false) == 0)
+			{
+				Button26.Visible = false;
+				array[7] = false;
+			}
+			else
+			{
+				Button26.Visible = true;
+				array[7] = true;
+			}
 
-            if (Operators.CompareString(ComboBox131.Text, "ECU", false) == 0)
-            {
-                Button27.Visible = false;
-                array[8] = false;
-            }
-            else
-            {
-                Button27.Visible = true;
-                array[8] = true;
-            }
+			if (Operators.CompareString(ComboBox131.Text, "ECU", false) == 0)
+			{
+				Button27.Visible = false;
+				array[8] = false;
+			}
+			else
+			{
+				Button27.Visible = true;
+				array[8] = true;
+			}
 
-            if (Operators.CompareString(ComboBox132.Text, "ECU", false) == 0)
-            {
-                Button28.Visible = false;
-                array[9] = false;
-            }
-            else
-            {
-                Button28.Visible = true;
-                array[9] = true;
-            }
+			if (Operators.CompareString(ComboBox132.Text, "ECU", false) == 0)
+			{
+				Button28.Visible = false;
+				array[9] = false;
+			}
+			else
+			{
+				Button28.Visible = true;
+				array[9] = true;
+			}
 
-            if (Operators.CompareString(ComboBox133.Text, "ECU", false) == 0)
-            {
-                Button29.Visible = false;
-                array[10] = false;
-            }
-            else
-            {
-                Button29.Visible = true;
-                array[10] = true;
-            }
+			if (Operators.CompareString(ComboBox133.Text, "ECU", false) == 0)
+			{
+				Button29.Visible = false;
+				array[10] = false;
+			}
+			else
+			{
+				Button29.Visible = true;
+				array[10] = true;
+			}
 
-            if (Operators.CompareString(ComboBox135.Text, "ECU", false) == 0)
-            {
-                Button30.Visible = false;
-                array[11] = false;
-            }
-            else
-            {
-                Button30.Visible = true;
-                array[11] = true;
-            }
+			if (Operators.CompareString(ComboBox135.Text, "ECU", false) == 0)
+			{
+				Button30.Visible = false;
+				array[11] = false;
+			}
+			else
+			{
+				Button30.Visible = true;
+				array[11] = true;
+			}
 
-            if (Operators.CompareString(ComboBox137.Text, "Disabled", false) == 0)
-            {
-                Button31.Visible = false;
-                array[12] = false;
-            }
-            else
-            {
-                Button31.Visible = true;
-                array[12] = true;
-            }
+			if (Operators.CompareString(ComboBox137.Text, "Disabled", false) == 0)
+			{
+				Button31.Visible = false;
+				array[12] = false;
+			}
+			else
+			{
+				Button31.Visible = true;
+				array[12] = true;
+			}
 
-            if (Operators.CompareString(ComboBox138.Text, "V-Cable CH3", false) == 0)
-            {
-                Button32.Visible = false;
-                array[13] = false;
-            }
-            if (Operators.CompareString(ComboBox138.Text, "SP CH1", false) == 0)
-            {
-                Button32.Visible = true;
-                array[13] = true;
-            }
-            if (Operators.CompareString(ComboBox138.Text, "SP CH2", false) == 0)
-            {
-                Button32.Visible = true;
-                array[13] = true;
-            }
-            if (Operators.CompareString(ComboBox138.Text, "SP CH3", false) == 0)
-            {
-                Button32.Visible = true;
-                array[13] = true;
-            }
-            if (array[0] || array[1] || array[2] || array[3] || array[4] || array[5] || array[6] || array[7] || array[8] || array[9] || array[10] || array[11] || array[12] || array[13])
-            {
-                Button33.Enabled = true;
-            }
-            if (!array[0] && !array[1] && !array[2] && !array[3] && !array[4] && !array[5] && !array[6] && !array[7] && !array[8] && !array[9] && !array[10] && !array[11] && !array[12] && !array[13])
-            {
-                Button33.Enabled = false;
-            }
-        }
-    }
+			if (Operators.CompareString(ComboBox138.Text, "V-Cable CH3", false) == 0)
+			{
+				Button32.Visible = false;
+				array[13] = false;
+			}
+			if (Operators.CompareString(ComboBox138.Text, "SP CH1", false) == 0)
+			{
+				Button32.Visible = true;
+				array[13] = true;
+			}
+			if (Operators.CompareString(ComboBox138.Text, "SP CH2", false) == 0)
+			{
+				Button32.Visible = true;
+				array[13] = true;
+			}
+			if (Operators.CompareString(ComboBox138.Text, "SP CH3", false) == 0)
+			{
+				Button32.Visible = true;
+				array[13] = true;
+			}
+			if (array[0] || array[1] || array[2] || array[3] || array[4] || array[5] || array[6] || array[7] || array[8] || array[9] || array[10] || array[11] || array[12] || array[13])
+			{
+				Button33.Enabled = true;
+			}
+			if (!array[0] && !array[1] && !array[2] && !array[3] && !array[4] && !array[5] && !array[6] && !array[7] && !array[8] && !array[9] && !array[10] && !array[11] && !array[12] && !array[13])
+			{
+				Button33.Enabled = false;
+			}
+		}
+	}
 }

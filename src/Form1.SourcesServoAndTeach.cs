@@ -420,7 +420,7 @@ namespace Progtool
         }
 
         private void Button15_Click(object sender, EventArgs e)
-{
+        {
             if (SerialPort2.IsOpen)
             {
                 SerialPort2.Write("+");
@@ -478,34 +478,33 @@ namespace Progtool
 
         // Function to give the least significant byte back
         public byte LoByte1(ushort pwm_soll1)
-{
-            byte LoByte1 = (byte)(pwm_soll1 & 0xFF);
-            return LoByte1;
+        {
+            return (byte)(pwm_soll1 & 0xFF);
         }
+
         // Function to give the most significant byte back
         public byte HiByte1(ushort pwm_soll1)
-{
-            byte HiByte1 = (byte)((pwm_soll1 & 0xFF00) / 0x100);
-            return HiByte1;
+        {
+            return (byte)((pwm_soll1 & 0xFF00) / 0x100);
         }
+
         public byte LoByte2(ushort pwm_soll2)
-{
-            byte LoByte2 = (byte)(pwm_soll2 & 0xFF);
-            return LoByte2;
+        {
+            return (byte)(pwm_soll2 & 0xFF);
         }
+
         public byte HiByte2(ushort pwm_soll2)
-{
-            byte HiByte2 = (byte)((pwm_soll2 & 0xFF00) / 0x100);
-            return HiByte2;
+        {
+            return (byte)((pwm_soll2 & 0xFF00) / 0x100);
         }
 
         private void ToolStripMenuItem3_Click(object sender, EventArgs e)
-{
+        {
             close_prog();
         }
 
         private void Button17_Click(object sender, EventArgs e)
-{
+        {
             Button17.Visible = false;
             Button18.Visible = true;
             RadioButton1.Checked = true;
@@ -531,7 +530,7 @@ namespace Progtool
         }
 
         private void Button18_Click(object sender, EventArgs e)
-{
+        {
             Button18.Visible = false;
             Button17.Visible = true;
             Button12.Enabled = true;
@@ -543,70 +542,70 @@ namespace Progtool
         }
 
         private void RadioButton1_CheckedChanged(object sender, EventArgs e)
-{
+        {
             if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
-{
+                {
                     SerialPort2.Write("2");
-                    i = (byte)unchecked(i + 1);
+                    i = (byte)(i + 1);
                 }
                 while (!(i > 3));
             }
         }
 
         private void RadioButton2_CheckedChanged(object sender, EventArgs e)
-{
+        {
             if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
-{
+                {
                     SerialPort2.Write("3");
-                    i = (byte)unchecked(i + 1);
+                    i = (byte)(i + 1);
                 }
                 while (!(i > 3));
             }
         }
 
         private void RadioButton3_CheckedChanged(object sender, EventArgs e)
-{
+        {
             if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
-{
+                {
                     SerialPort2.Write("4");
-                    i = (byte)unchecked(i + 1);
+                    i = (byte)(i + 1);
                 }
                 while (!(i > 3));
             }
         }
 
         private void RadioButton5_CheckedChanged(object sender, EventArgs e)
-{
+        {
             if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
-{
+                {
                     SerialPort2.Write("5");
-                    i = (byte)unchecked(i + 1);
+                    i = (byte)(i + 1);
                 }
                 while (!(i > 3));
             }
         }
 
         private void RadioButton6_CheckedChanged(object sender, EventArgs e)
-{
+        {
             if (SerialPort2.IsOpen)
             {
                 byte i = 0;
                 do
-{
+                {
                     SerialPort2.Write("6");
-                    i = (byte)unchecked(i + 1);
+                    i = (byte)(i + 1);
                 }
                 while (!(i > 3));
             }
