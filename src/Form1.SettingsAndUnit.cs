@@ -761,38 +761,38 @@ namespace Progtool
 		{
 			name_out = Encoding.Default.GetBytes(sText);
 			space_bytes = Encoding.Default.GetBytes(" ");
-			byte b = checked((byte)(outputs - 1));
-			byte b2 = 0;
+			byte last = checked((byte)(outputs - 1));
+			byte i = 0;
 			while (true)
 			{
-				if (b2 > b)
+				if (i > last)
 				{
 					break;
 				}
-				if (b2 < sText.Length)
+				if (i < sText.Length)
 				{
-					para_out[checked(para_size - 1), b2] = name_out[b2];
+					para_out[checked(para_size - 1), i] = name_out[i];
 				}
 				else
 				{
-					para_out[checked(para_size - 1), b2] = 0;
+					para_out[checked(para_size - 1), i] = 0;
 				}
-				b2 = checked((byte)(b2 + 1));
+				i = checked((byte)(i + 1));
 			}
 		}
 
 		private void make_str()
 		{
-			byte b = checked((byte)(outputs - 1));
-			byte b2 = 0;
+			byte last = checked((byte)(outputs - 1));
+			byte i = 0;
 			while (true)
 			{
-				if (b2 > b)
+				if (i > last)
 				{
 					break;
 				}
-				name_in[b2] = checked((byte)para[para_size - 1, b2]);
-				b2 = checked((byte)(b2 + 1));
+				name_in[i] = checked((byte)para[para_size - 1, i]);
+				i = checked((byte)(i + 1));
 			}
 			sText = Encoding.Default.GetString(name_in);
 			TextBox6.Text = sText;
@@ -805,7 +805,7 @@ namespace Progtool
 
 		private void pre_online()
 		{
-			byte b = default(byte);
+			byte tries = 0;
 			do
 			{
 				Timer1.Enabled = false;
@@ -822,14 +822,14 @@ namespace Progtool
 					ProjectData.ClearProjectError();
 				}
 				SerialPort2.Close();
-				b = checked((byte)(b + 1));
-			} while (b != 3);
+				tries = checked((byte)(tries + 1));
+			} while (tries != 3);
 		}
 
 		private void sp_read()
 		{
-			byte b = 0;
-			byte b2 = 0;
+			byte row = 0;
+			byte col = 0;
 			Timer1.Enabled = false;
 			Timer3.Enabled = false;
 			ProjectData.ClearProjectError();
@@ -842,19 +842,19 @@ namespace Progtool
 				SerialPort2.Write("9");
 				do
 				{
-					sp[b, b2] = checked((ushort)SerialPort2.ReadByte());
-					b2 = checked((byte)(b2 + 1));
-					if (b2 != outputs)
+					sp[row, col] = checked((ushort)SerialPort2.ReadByte());
+					col = checked((byte)(col + 1));
+					if (col != outputs)
 					{
 						continue;
 					}
-					b2 = 0;
-					b = checked((byte)(b + 1));
-					if (b <= 3)
+					col = 0;
+					row = checked((byte)(row + 1));
+					if (row <= 3)
 					{
 						continue;
 					}
-					b = 0;
+					row = 0;
 					return;
 				} while (true);
 			}
@@ -868,20 +868,20 @@ namespace Progtool
 
 		private void write_config()
 		{
-			string[] array = new string[11];
+			string[] lines = new string[11];
 			ProjectData.ClearProjectError();
 			try
 			{
 				StreamWriter streamWriter = File.CreateText("c:\\windows\\ProgTool.cfg");
-				array[0] = port;
-				array[1] = Conversions.ToString(baud);
-				array[2] = folder;
-				byte b2 = 0;
+				lines[0] = port;
+				lines[1] = Conversions.ToString(baud);
+				lines[2] = folder;
+				byte i = 0;
 				do
 				{
-					streamWriter.WriteLine(array[b2]);
-					b2 = checked((byte)(b2 + 1));
-				} while (b2 <= 9u);
+					streamWriter.WriteLine(lines[i]);
+					i = checked((byte)(i + 1));
+				} while (i <= 9);
 				streamWriter.Flush();
 				streamWriter.Close();
 			}
@@ -895,175 +895,175 @@ namespace Progtool
 
 		private void rc()
 		{
-			bool[] array = new bool[14];
+			bool[] on_rc = new bool[14];
 			if (Operators.CompareString(ComboBox123.Text, "ECU", false) == 0)
 			{
 				Button19.Visible = false;
-				array[0] = false;
+				on_rc[0] = false;
 			}
 			else
 			{
 				Button19.Visible = true;
-				array[0] = true;
+				on_rc[0] = true;
 			}
 
 			if (Operators.CompareString(ComboBox124.Text, "ECU", false) == 0)
 			{
 				Button20.Visible = false;
-				array[1] = false;
+				on_rc[1] = false;
 			}
 			else
 			{
 				Button20.Visible = true;
-				array[1] = true;
+				on_rc[1] = true;
 			}
 
 			if (Operators.CompareString(ComboBox125.Text, "ECU", false) == 0)
 			{
 				Button21.Visible = false;
-				array[2] = false;
+				on_rc[2] = false;
 			}
 			else
 			{
 				Button21.Visible = true;
-				array[2] = true;
+				on_rc[2] = true;
 			}
 
 			if (Operators.CompareString(ComboBox126.Text, "ECU", false) == 0)
 			{
 				Button22.Visible = false;
-				array[3] = false;
+				on_rc[3] = false;
 			}
 			else
 			{
 				Button22.Visible = true;
-				array[3] = true;
+				on_rc[3] = true;
 			}
 
 			if (Operators.CompareString(ComboBox127.Text, "ECU", false) == 0)
 			{
 				Button23.Visible = false;
-				array[4] = false;
+				on_rc[4] = false;
 			}
 			else
 			{
 				Button23.Visible = true;
-				array[4] = true;
+				on_rc[4] = true;
 			}
 
 			if (Operators.CompareString(ComboBox128.Text, "ECU", false) == 0)
 			{
 				Button24.Visible = false;
-				array[5] = false;
+				on_rc[5] = false;
 			}
 			else
 			{
 				Button24.Visible = true;
-				array[5] = true;
+				on_rc[5] = true;
 			}
 
 			if (Operators.CompareString(ComboBox129.Text, "ECU", false) == 0)
 			{
 				Button25.Visible = false;
-				array[6] = false;
+				on_rc[6] = false;
 			}
 			else
 			{
 				Button25.Visible = true;
-				array[6] = true;
+				on_rc[6] = true;
 			}
 
 			if (Operators.CompareString(ComboBox130.Text, "ECU", false) == 0)
 			{
 				Button26.Visible = false;
-				array[7] = false;
+				on_rc[7] = false;
 			}
 			else
 			{
 				Button26.Visible = true;
-				array[7] = true;
+				on_rc[7] = true;
 			}
 
 			if (Operators.CompareString(ComboBox131.Text, "ECU", false) == 0)
 			{
 				Button27.Visible = false;
-				array[8] = false;
+				on_rc[8] = false;
 			}
 			else
 			{
 				Button27.Visible = true;
-				array[8] = true;
+				on_rc[8] = true;
 			}
 
 			if (Operators.CompareString(ComboBox132.Text, "ECU", false) == 0)
 			{
 				Button28.Visible = false;
-				array[9] = false;
+				on_rc[9] = false;
 			}
 			else
 			{
 				Button28.Visible = true;
-				array[9] = true;
+				on_rc[9] = true;
 			}
 
 			if (Operators.CompareString(ComboBox133.Text, "ECU", false) == 0)
 			{
 				Button29.Visible = false;
-				array[10] = false;
+				on_rc[10] = false;
 			}
 			else
 			{
 				Button29.Visible = true;
-				array[10] = true;
+				on_rc[10] = true;
 			}
 
 			if (Operators.CompareString(ComboBox135.Text, "ECU", false) == 0)
 			{
 				Button30.Visible = false;
-				array[11] = false;
+				on_rc[11] = false;
 			}
 			else
 			{
 				Button30.Visible = true;
-				array[11] = true;
+				on_rc[11] = true;
 			}
 
 			if (Operators.CompareString(ComboBox137.Text, "Disabled", false) == 0)
 			{
 				Button31.Visible = false;
-				array[12] = false;
+				on_rc[12] = false;
 			}
 			else
 			{
 				Button31.Visible = true;
-				array[12] = true;
+				on_rc[12] = true;
 			}
 
 			if (Operators.CompareString(ComboBox138.Text, "V-Cable CH3", false) == 0)
 			{
 				Button32.Visible = false;
-				array[13] = false;
+				on_rc[13] = false;
 			}
 			if (Operators.CompareString(ComboBox138.Text, "SP CH1", false) == 0)
 			{
 				Button32.Visible = true;
-				array[13] = true;
+				on_rc[13] = true;
 			}
 			if (Operators.CompareString(ComboBox138.Text, "SP CH2", false) == 0)
 			{
 				Button32.Visible = true;
-				array[13] = true;
+				on_rc[13] = true;
 			}
 			if (Operators.CompareString(ComboBox138.Text, "SP CH3", false) == 0)
 			{
 				Button32.Visible = true;
-				array[13] = true;
+				on_rc[13] = true;
 			}
-			if (array[0] || array[1] || array[2] || array[3] || array[4] || array[5] || array[6] || array[7] || array[8] || array[9] || array[10] || array[11] || array[12] || array[13])
+			if (on_rc[0] || on_rc[1] || on_rc[2] || on_rc[3] || on_rc[4] || on_rc[5] || on_rc[6] || on_rc[7] || on_rc[8] || on_rc[9] || on_rc[10] || on_rc[11] || on_rc[12] || on_rc[13])
 			{
 				Button33.Enabled = true;
 			}
-			if (!array[0] && !array[1] && !array[2] && !array[3] && !array[4] && !array[5] && !array[6] && !array[7] && !array[8] && !array[9] && !array[10] && !array[11] && !array[12] && !array[13])
+			if (!on_rc[0] && !on_rc[1] && !on_rc[2] && !on_rc[3] && !on_rc[4] && !on_rc[5] && !on_rc[6] && !on_rc[7] && !on_rc[8] && !on_rc[9] && !on_rc[10] && !on_rc[11] && !on_rc[12] && !on_rc[13])
 			{
 				Button33.Enabled = false;
 			}
