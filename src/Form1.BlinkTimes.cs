@@ -4,7 +4,6 @@ namespace Progtool
     using System.ComponentModel;
     using System.IO.Ports;
     using System.Runtime.CompilerServices;
-    using System.Timers;
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;

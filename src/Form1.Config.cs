@@ -3,7 +3,6 @@ using System.IO.Ports;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
-using Progtool;
 
 namespace Progtool
 {

@@ -3,7 +3,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;
 using Microsoft.VisualBasic;
 using System.Diagnostics;
-using Microsoft.VisualBasic.Devices;
 using System.IO.Ports;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.Win32;
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ namespace Progtool
 	using System;
 	using System.IO.Ports;
 	using System.Windows.Forms;
-	using System.Windows.Forms.Design;
 
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
